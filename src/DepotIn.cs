@@ -67,7 +67,7 @@ namespace 商品管理软件
                 string path = Application.StartupPath.ToString();//获取应用程序的路径
                 ToolStripButton tsb = new ToolStripButton();
                 tsb.Click += new System.EventHandler(this.tsb_click);  //增加点击事件
-                tsb.Image = Image.FromFile(path + "\\typeimg\\" + sdr["图片"].ToString());
+                tsb.Image = Image.FromFile(System.IO.Path.Combine(path, "typeimg", sdr["图片"].ToString()));
                 tsb.ImageTransparentColor = System.Drawing.Color.Magenta;
                 tsb.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
                 tsb.Size = new System.Drawing.Size(73, 44);//设置按钮大小
@@ -616,7 +616,7 @@ namespace 商品管理软件
                     this.lvwMCenter1.Sorting = System.Windows.Forms.SortOrder.Ascending;
             }
             lvwMCenter1.Sort();
-            if (e.Column == 3 || e.Column == 4 || e.Column == 6 || e.Column == 7)
+            if (e.Column == 3 || e.Column == 4 || e.Column == 7 || e.Column == 8)
             {
                 this.lvwMCenter1.ListViewItemSorter = new ListViewItemComparer(e.Column, lvwMCenter1.Sorting, true);
             }

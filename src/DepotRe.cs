@@ -80,7 +80,7 @@ namespace 商品管理软件
                 // The image file name comes from the category row and is resolved under the
                 // typeimg folder beside the executable. Image.FromFile throws if that file is
                 // missing.
-                tsb.Image = Image.FromFile(root + @"\typeimg\" + dr["图片"].ToString());
+                tsb.Image = Image.FromFile(System.IO.Path.Combine(root, "typeimg", dr["图片"].ToString()));
                 tsb.ImageTransparentColor = Color.Magenta;
                 tsb.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
                 tsb.Size = new System.Drawing.Size(73, 44);
@@ -516,8 +516,8 @@ namespace 商品管理软件
             }
 
             lvwMCenter1.Sort();
-            // The comparer gets true for columns 3 to 6 and false for all others.
-            if (e.Column == 3 || e.Column == 4 || e.Column == 5 || e.Column == 6)
+            // Price, per-box count and both stocks (columns 3, 4, 7, 8) are compared as numbers.
+            if (e.Column == 3 || e.Column == 4 || e.Column == 7 || e.Column == 8)
             {
                 this.lvwMCenter1.ListViewItemSorter = new ListViewItemComparer(e.Column, lvwMCenter1.Sorting, true);
             }

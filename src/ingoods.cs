@@ -84,7 +84,7 @@ namespace 商品管理软件
                 ToolStripButton tsb = new ToolStripButton();
 
                 tsb.Click += new EventHandler(tsb_click);
-                tsb.Image = System.Drawing.Image.FromFile(exepath + "\\typeimg\\" + reader["图片"].ToString());
+                tsb.Image = System.Drawing.Image.FromFile(System.IO.Path.Combine(exepath, "typeimg", reader["图片"].ToString()));
                 // Magenta pixels in the image are drawn as transparent.
                 tsb.ImageTransparentColor = System.Drawing.Color.Magenta;
                 tsb.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
@@ -637,11 +637,12 @@ namespace 商品管理软件
             {
                 MessageBox.Show("数据执行出错,入库失败", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            // The lists are refreshed whether or not approval succeeded.
+            // The lists and the stock totals are refreshed whether or not approval succeeded.
             this.lvwIngoods1.Items.Clear();
             this.lvnocheck1.Items.Clear();
             ReadNochecknum();
             ReadDatatolv();
+            Readcbandsj();
         }
 
         private void 审批ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -473,10 +473,8 @@ namespace 商品管理软件
                 try
                 {
                     String dbname = "simplec";
-                    // The hh format gives a 12-hour clock, so a backup at 01:00 and one at 13:00
-                    // on the same day at the same minute and second share a name. Example:
-                    // simplec20240101013000.
-                    String bkName = dbname + DateTime.Now.ToString("yyyyMMddhhmmss");
+                    // The name holds the date and the 24-hour time. Example: simplec20240101133000.
+                    String bkName = dbname + DateTime.Now.ToString("yyyyMMddHHmmss");
                     String path = Application.StartupPath.ToString();
                     path = path + @"\BackupFile";
                     // The database name is concatenated into the SQL because BACKUP cannot take it

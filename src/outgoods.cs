@@ -75,7 +75,7 @@ namespace 商品管理软件
                 tsbtn.Click += new System.EventHandler(this.tsb_click);
                 // The image file is looked up in a typeimg folder under the startup path. A
                 // missing file throws here and stops the form from loading.
-                tsbtn.Image = Image.FromFile(path + @"\typeimg\" + read["图片"].ToString());
+                tsbtn.Image = Image.FromFile(System.IO.Path.Combine(path, "typeimg", read["图片"].ToString()));
                 tsbtn.ImageTransparentColor = System.Drawing.Color.Magenta;
                 tsbtn.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
                 tsbtn.Size = new System.Drawing.Size(73, 44);

@@ -13,5 +13,48 @@ namespace 商品管理软件.Properties
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,14330;Initial Catalog=simplec;User ID=sa;Password=simplec")]
+        public string simplecConnectionString {
+            get {
+                return ((string)(this["simplecConnectionString"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("商品管理软件")]
+        public string cpName {
+            get {
+                return ((string)(this["cpName"]));
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string A4Printer {
+            get {
+                return ((string)(this["A4Printer"]));
+            }
+            set {
+                this["A4Printer"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string SalPrinter {
+            get {
+                return ((string)(this["SalPrinter"]));
+            }
+            set {
+                this["SalPrinter"] = value;
+            }
+        }
     }
 }
