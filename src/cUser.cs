@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace 商品管理软件
@@ -30,21 +28,14 @@ namespace 商品管理软件
                 MessageBox.Show("用户名称和密码不能为空", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            SqlConnection conn = config.connstr();
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();
-            cmd.CommandText = "select 用户组 from user_list where 用户名称=@用户名称 and 密码=@密码";
-            cmd.Parameters.Add("@用户名称", SqlDbType.NVarChar, 50).Value = name;
-            cmd.Parameters.Add("@密码", SqlDbType.NVarChar, 50).Value = config.GetMd5(tbxUserPwd1.Text);
-            object group = cmd.ExecuteScalar();
-            conn.Close();
+            string group = login.ReadGroup(name, tbxUserPwd1.Text);
             if (group == null)
             {
                 MessageBox.Show("用户名称或密码错误", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             config.user.userName = name;
-            config.user.userGroup = group.ToString();
+            config.user.userGroup = group;
             mf.power();
             MessageBox.Show("更换用户成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             Close();

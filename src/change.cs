@@ -46,25 +46,20 @@ namespace 商品管理软件
                 return;
             }
             string name = tbxUsername1.Text.Trim();
-            SqlConnection conn = config.connstr();
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();
-            cmd.CommandText = "select 用户组 from user_list where 用户名称=@用户名称 and 密码=@密码";
-            cmd.Parameters.Add("@用户名称", SqlDbType.NVarChar, 50).Value = name;
-            cmd.Parameters.Add("@密码", SqlDbType.NVarChar, 50).Value = config.GetMd5(tbxUserPwd1.Text);
-            object group = cmd.ExecuteScalar();
+            string group = login.ReadGroup(name, tbxUserPwd1.Text);
             if (group == null)
             {
-                conn.Close();
                 MessageBox.Show("接班人名称或密码错误", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
+            SqlConnection conn = config.connstr();
+            conn.Open();
+            SqlCommand cmd = conn.CreateCommand();
             // 日期取到整秒, 使存入后读出的文字与计算班次时的文字一致
             DateTime dstr = Convert.ToDateTime(config.user.upcdate);
             DateTime dend = Convert.ToDateTime(DateTime.Now.ToString());
             string user = config.user.upuserName;
             string sign = config.GetMd5(user + "&" + dstr.ToString() + "&" + dend.ToString());
-            cmd.Parameters.Clear();
             cmd.Parameters.Add("@班次", SqlDbType.NVarChar, 50).Value = sign;
             cmd.Parameters.Add("@售货人", SqlDbType.NVarChar, 50).Value = user;
             cmd.Parameters.Add("@销售收入", SqlDbType.Money, 8).Value = lblIncome1.Text;
@@ -86,7 +81,7 @@ namespace 商品管理软件
 
             config.printtoRepot(user, dstr.ToString(), dend.ToString(), sign);
             config.user.userName = name;
-            config.user.userGroup = group.ToString();
+            config.user.userGroup = group;
             config.user.upuserName = name;
             config.user.upcdate = dend.ToString();
             mf.power();
