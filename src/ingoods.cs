@@ -727,11 +727,11 @@ namespace 商品管理软件
                 else
                     lvwMCenter1.Sorting = SortOrder.Ascending;
             }
-            // Sorts with the current order first, then installs a comparer. Columns 3 to 8 are
-            // compared as numbers and the rest as text.
+            // Sorts with the current order first, then installs a comparer. Prices, stocks and the
+            // per-box count (columns 3 to 6, 9 and 10) are compared as numbers and the rest as text.
             lvwMCenter1.Sort();
-            //如果点击的是第3到第8列,改为数字排序  
-            if (e.Column == 3 || e.Column == 4 || e.Column == 5 || e.Column == 6 || e.Column == 7 || e.Column == 8)
+            //如果点击的是价格、库存或每箱数量列,改为数字排序  
+            if (e.Column == 3 || e.Column == 4 || e.Column == 5 || e.Column == 6 || e.Column == 9 || e.Column == 10)
             {
                 //对ListView 自定义排序
                 lvwMCenter1.ListViewItemSorter = new ListViewItemComparer(e.Column, lvwMCenter1.Sorting, true);   // 改数字排序  

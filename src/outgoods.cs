@@ -637,7 +637,7 @@ namespace 商品管理软件
             }
             lvwMCenter1.Sort();
             // 创建一个列表项排序对象
-            if (e.Column == 3 || e.Column == 4 || e.Column == 5 || e.Column == 6 || e.Column == 7 || e.Column == 8)
+            if (e.Column == 3 || e.Column == 4 || e.Column == 5 || e.Column == 6 || e.Column == 9 || e.Column == 10)
             {
                 lvwMCenter1.ListViewItemSorter = new ListViewItemComparer(e.Column, lvwMCenter1.Sorting, true);
             }

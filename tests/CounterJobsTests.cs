@@ -243,15 +243,21 @@ namespace 商品管理软件.Tests
         [Test]
         public void StockListsSortStockColumnsAsNumbers()
         {
-            foreach (Form f in new Form[] { Ui.Open<DepotIn>(), Ui.Open<DepotRe>() })
+            Db.Product("鸭脖", "零食", 2m, 1m, 24, 0, 12);
+            Db.Product("果冻", "零食", 1m, 0.5m, 6, 0, 6);
+            Ui.Login("cashier", "cashier");
+            foreach (Form f in new Form[] { Ui.Open<DepotIn>(), Ui.Open<DepotRe>(), Ui.Open<ingoods>(), Ui.Open<outgoods>() })
             {
                 Func<int, string> column = c => string.Join(",", Ui.Get<ListView>(f, "lvwMCenter1").Items.Cast<ListViewItem>().Select(i => i.SubItems[c].Text));
-                Ui.Call(f, "lvwMCenter1_ColumnClick", null, new ColumnClickEventArgs(7));
-                Assert.That(column(7), Is.EqualTo("9,20,100"), f.Name);
-                Ui.Call(f, "lvwMCenter1_ColumnClick", null, new ColumnClickEventArgs(7));
-                Assert.That(column(7), Is.EqualTo("100,20,9"), f.Name);
-                Ui.Call(f, "lvwMCenter1_ColumnClick", null, new ColumnClickEventArgs(8));
-                Assert.That(column(8), Is.EqualTo("0,5,10"), f.Name);
+                int stock = f is DepotIn || f is DepotRe ? 7 : 5, box = f is DepotIn || f is DepotRe ? 4 : 9;
+                Ui.Call(f, "lvwMCenter1_ColumnClick", null, new ColumnClickEventArgs(stock));
+                Assert.That(column(stock), Is.EqualTo("6,9,20,24,100"), f.Name);
+                Ui.Call(f, "lvwMCenter1_ColumnClick", null, new ColumnClickEventArgs(stock));
+                Assert.That(column(stock), Is.EqualTo("100,24,20,9,6"), f.Name);
+                Ui.Call(f, "lvwMCenter1_ColumnClick", null, new ColumnClickEventArgs(stock + 1));
+                Assert.That(column(stock + 1), Is.EqualTo("0,0,0,5,10"), f.Name);
+                Ui.Call(f, "lvwMCenter1_ColumnClick", null, new ColumnClickEventArgs(box));
+                Assert.That(column(box), Is.EqualTo("1,1,1,6,12"), f.Name);
                 f.Close();
             }
         }
