@@ -28,12 +28,6 @@ namespace 商品管理软件.Tests
             return Ui.Open<mainMdis>();
         }
 
-        static T Child<T>(mainMdis m, string handler) where T : Form
-        {
-            Ui.Call(m, handler);
-            return m.MdiChildren.OfType<T>().Last();
-        }
-
         static void Set(Form f, string control, string text)
         {
             Ui.Get<Control>(f, control).Text = text;
@@ -70,7 +64,7 @@ namespace 商品管理软件.Tests
         public void UserManage_NewUserAndGroupRights_LoginShowsExactlyGrantedMenus()
         {
             mainMdis m = Main("admin");
-            userManage u = Child<userManage>(m, "用户管理ToolStripMenuItem_Click");
+            userManage u = Ui.Child<userManage>(m, "用户管理ToolStripMenuItem_Click");
             Set(u, "tbxUsername1", "tom");
             Set(u, "tbxUserPwd", "p1");
             Set(u, "tbxUserPwd2", "p1");
@@ -103,7 +97,7 @@ namespace 商品管理软件.Tests
         [Test]
         public void UserManage_AddRefusesEmptyFieldExistingNameAndPasswordMismatch()
         {
-            userManage u = Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
+            userManage u = Ui.Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
             Ui.Get<ComboBox>(u, "cbxUserGroup1").SelectedItem = "营业员";
             foreach (string[] c in new[] {
                 new[] { "tom", "p1", "", "请输入完整信息" },
@@ -123,7 +117,7 @@ namespace 商品管理软件.Tests
         [Test]
         public void UserManage_ChangePasswordAndGroup_AdminStaysInAdminGroup()
         {
-            userManage u = Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
+            userManage u = Ui.Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
             ListBox names = Ui.Get<ListBox>(u, "lbluserName1");
             names.SelectedItem = "cashier";
             Ui.Call(u, "lbluserName1_Click");
@@ -155,7 +149,7 @@ namespace 商品管理软件.Tests
         [Test]
         public void UserManage_DeleteUser_AdminAndCancelRefused()
         {
-            userManage u = Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
+            userManage u = Ui.Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
             Set(u, "tbxUsername1", "admin");
             Ui.Call(u, "btndel1_Click");
             Assert.That(Ui.Last, Is.EqualTo("admin为系统管理用户不能删除"));
@@ -172,7 +166,7 @@ namespace 商品管理软件.Tests
         [Test]
         public void UserManage_AdminGroupRightsCannotChange()
         {
-            userManage u = Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
+            userManage u = Ui.Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
             Ui.Get<ComboBox>(u, "cbxUserGroup2").SelectedItem = "管理员";
             Application.DoEvents();
             TreeView tree = Ui.Get<TreeView>(u, "trvGroup1");
@@ -254,7 +248,7 @@ namespace 商品管理软件.Tests
         public void Ingoods_OrderSubmittedApprovedAndStockRises()
         {
             Goods();
-            ingoods f = Child<ingoods>(Main("admin"), "tsbtnIngoods1_Click");
+            ingoods f = Ui.Child<ingoods>(Main("admin"), "tsbtnIngoods1_Click");
             Assert.That(Text(f, "tbxCb1") + " " + Text(f, "tbxSj1"), Is.EqualTo("30.00 46.00"));
             Assert.That(Text(f, "tbxInunitnum1"), Is.EqualTo(year + "0001"));
             Pick(f, "lvwMCenter1", "可乐");
@@ -287,7 +281,7 @@ namespace 商品管理软件.Tests
         public void Ingoods_GiftOnlyLineNeedsConfirmation_DuplicateRefused()
         {
             Goods();
-            ingoods f = Child<ingoods>(Main("admin"), "商品入库ToolStripMenuItem_Click");
+            ingoods f = Ui.Child<ingoods>(Main("admin"), "商品入库ToolStripMenuItem_Click");
             Ui.Answer(DialogResult.Cancel);
             InLine(f, "雪碧", "0", "5");
             Assert.That(Ui.Last, Is.EqualTo("确定添加商品【雪碧】为赠品吗？"));
@@ -310,7 +304,7 @@ namespace 商品管理软件.Tests
         public void Ingoods_OtherUserApprovesWithAdminPassword_WrongRefused_PendingDeleted()
         {
             Goods();
-            ingoods f = Child<ingoods>(Main("cashier"), "商品入库ToolStripMenuItem_Click");
+            ingoods f = Ui.Child<ingoods>(Main("cashier"), "商品入库ToolStripMenuItem_Click");
             InLine(f, "雪碧", "2", "0");
             Ui.Call(f, "btnIngoods1_Click");
             InLine(f, "可乐", "1", "0");
@@ -355,7 +349,7 @@ namespace 商品管理软件.Tests
         public void Outgoods_SlipSubmittedApprovedAndStockFalls()
         {
             Goods();
-            outgoods f = Child<outgoods>(Main("admin"), "商品退货ToolStripMenuItem_Click");
+            outgoods f = Ui.Child<outgoods>(Main("admin"), "商品退货ToolStripMenuItem_Click");
             Assert.That(Text(f, "tbxoutunitnum1"), Is.EqualTo(year + "0001"));
             Pick(f, "lvwMCenter1", "可乐");
             Assert.That(Text(f, "tbxOutnum1") + " " + Text(f, "tbxOsp1") + " " + Text(f, "tbxOap1"), Is.EqualTo("10 2.00 20"));
@@ -385,7 +379,7 @@ namespace 商品管理软件.Tests
         {
             Goods();
             Db.Product("芬达", "饮料", 3m, 2m, 0, 0);
-            outgoods f = Child<outgoods>(Main("admin"), "商品退货ToolStripMenuItem_Click");
+            outgoods f = Ui.Child<outgoods>(Main("admin"), "商品退货ToolStripMenuItem_Click");
             ListView lines = Ui.Get<ListView>(f, "lvwoutgoods1");
             OutLine(f, "雪碧", "5");
             Assert.That(Ui.Last, Is.EqualTo("【雪碧】库存不足!"));
@@ -410,7 +404,7 @@ namespace 商品管理软件.Tests
         public void Outgoods_OtherUserApprovesWithAdminPassword_WrongRefused_PendingDeleted()
         {
             Goods();
-            outgoods f = Child<outgoods>(Main("cashier"), "商品退货ToolStripMenuItem_Click");
+            outgoods f = Ui.Child<outgoods>(Main("cashier"), "商品退货ToolStripMenuItem_Click");
             OutLine(f, "雪碧", "1");
             Ui.Call(f, "btnOutcheck1_Click");
             OutLine(f, "可乐", "2");

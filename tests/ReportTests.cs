@@ -19,9 +19,7 @@ namespace 商品管理软件.Tests
         /// <summary>A 数据管理 report as its menu item opens it.</summary>
         static T Open<T>(string menuItem) where T : Form
         {
-            mainMdis m = Ui.Open<mainMdis>();
-            Ui.Call(m, menuItem + "ToolStripMenuItem_Click");
-            return m.MdiChildren.OfType<T>().Single();
+            return Ui.Child<T>(Ui.Open<mainMdis>(), menuItem + "ToolStripMenuItem_Click");
         }
 
         static string[] Records(fdepotgoods f, string kind)

@@ -24,9 +24,7 @@ namespace 商品管理软件.Tests
         /// <summary>销售商品 as the menu opens it.</summary>
         static sgoods OpenSale()
         {
-            mainMdis m = Ui.Open<mainMdis>();
-            Ui.Call(m, "销售商品ToolStripMenuItem_Click");
-            return m.MdiChildren.OfType<sgoods>().Single();
+            return Ui.Child<sgoods>(Ui.Open<mainMdis>(), "销售商品ToolStripMenuItem_Click");
         }
 
         /// <summary>Double-clicks a product with the quantity typed in 销售数量.</summary>

@@ -28,12 +28,6 @@ namespace 商品管理软件.Tests
             m.Close();
         }
 
-        T Child<T>(string menu) where T : Form
-        {
-            Ui.Call(m, menu);
-            return m.MdiChildren.OfType<T>().Single();
-        }
-
         static void Sale(string name, int num, decimal price, decimal cost)
         {
             Db.Exec("insert into sell_history (商品名称, 商品编号, 商品分类, 销售价格, 数量, 总价, 成本, 销售日期, 单据编号, 售货人, 前台名称) "
@@ -59,7 +53,7 @@ namespace 商品管理软件.Tests
             string printed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "printed");
             int before = Directory.Exists(printed) ? Directory.GetFiles(printed).Length : 0;
 
-            change c = Child<change>("换班ToolStripMenuItem_Click");
+            change c = Ui.Child<change>(m, "换班ToolStripMenuItem_Click");
             Assert.That(Ui.Get<Label>(c, "lblIncome1").Text, Is.EqualTo("12.00"));
             Assert.That(Ui.Get<Label>(c, "lblCost1").Text, Is.EqualTo("8.00"));
             Fill(c, "tbxMoney1", "12", "tbxUsername1", "小李", "tbxUserPwd1", "li");
@@ -85,7 +79,7 @@ namespace 商品管理软件.Tests
             StringAssert.Contains("可乐\t10\t4\t3", report);
             StringAssert.Contains("\t雪碧\t5\t0\t4", report);
 
-            fsellhistory h = Child<fsellhistory>("销售记录ToolStripMenuItem_Click");
+            fsellhistory h = Ui.Child<fsellhistory>(m, "销售记录ToolStripMenuItem_Click");
             Ui.Call(h, "btnSeach1_Click");
             ListView shifts = Ui.Get<ListView>(h, "listView1");
             shifts.Items[0].Selected = true;
@@ -99,7 +93,7 @@ namespace 商品管理软件.Tests
         public void ChangeUserTakesTheNewGroupsRights()
         {
             Assert.That(Ui.Get<ToolStripMenuItem>(m, "用户管理ToolStripMenuItem").Enabled, Is.False);
-            cUser c = Child<cUser>("更换用户ToolStripMenuItem_Click");
+            cUser c = Ui.Child<cUser>(m, "更换用户ToolStripMenuItem_Click");
             Fill(c, "tbxUsername1", "admin", "tbxUserPwd1", "admin");
             Ui.Call(c, "btnOk1_Click");
             Assert.That(config.user.userName + config.user.userGroup + config.user.upuserName, Is.EqualTo("admin管理员cashier"));
@@ -110,7 +104,7 @@ namespace 商品管理软件.Tests
         [Test]
         public void ChangedPasswordIsTheOnlyOneThatLogsIn()
         {
-            cpwd c = Child<cpwd>("修改当前用户密码ToolStripMenuItem_Click");
+            cpwd c = Ui.Child<cpwd>(m, "修改当前用户密码ToolStripMenuItem_Click");
             Fill(c, "tbxOldPwd1", "cashier", "tbxNewPwd1", "new1", "tbxNewPwd2", "new1");
             Ui.Call(c, "btnOk1_Click");
             Assert.That(Ui.Last, Is.EqualTo("密码修改成功"));
@@ -124,7 +118,7 @@ namespace 商品管理软件.Tests
         [Test]
         public void RefusalsChangeNothing()
         {
-            change c = Child<change>("换班ToolStripMenuItem_Click");
+            change c = Ui.Child<change>(m, "换班ToolStripMenuItem_Click");
             Fill(c, "tbxMoney1", "abc", "tbxUsername1", "小李", "tbxUserPwd1", "li");
             Ui.Call(c, "btnOk1_Click");
             Assert.That(Ui.Last, Is.EqualTo("上交金额必须是数字"));
@@ -133,7 +127,7 @@ namespace 商品管理软件.Tests
             Assert.That(Ui.Last, Is.EqualTo("接班人名称或密码错误"));
             Assert.That(Db.Scalar("select count(*) from sell_statistic"), Is.EqualTo(0));
 
-            cUser u = Child<cUser>("更换用户ToolStripMenuItem_Click");
+            cUser u = Ui.Child<cUser>(m, "更换用户ToolStripMenuItem_Click");
             Fill(u, "tbxUsername1", "admin", "tbxUserPwd1", "");
             Ui.Call(u, "btnOk1_Click");
             Assert.That(Ui.Last, Is.EqualTo("用户名称和密码不能为空"));
@@ -142,7 +136,7 @@ namespace 商品管理软件.Tests
             Assert.That(Ui.Last, Is.EqualTo("用户名称或密码错误"));
             Assert.That(config.user.userName + config.user.upuserName, Is.EqualTo("cashiercashier"));
 
-            cpwd p = Child<cpwd>("修改当前用户密码ToolStripMenuItem_Click");
+            cpwd p = Ui.Child<cpwd>(m, "修改当前用户密码ToolStripMenuItem_Click");
             Fill(p, "tbxOldPwd1", "cashier", "tbxNewPwd1", "", "tbxNewPwd2", "");
             Ui.Call(p, "btnOk1_Click");
             Assert.That(Ui.Last, Is.EqualTo("密码不能为空"));

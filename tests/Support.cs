@@ -193,6 +193,13 @@ namespace 商品管理软件.Tests
             return f;
         }
 
+        /// <summary>The child window a handler of the main window (a menu item or toolbar button) opens.</summary>
+        public static T Child<T>(mainMdis main, string handler) where T : Form
+        {
+            Call(main, handler);
+            return main.MdiChildren.OfType<T>().Single();
+        }
+
         /// <summary>A designer field (control) of the form.</summary>
         public static T Get<T>(object form, string name)
         {
