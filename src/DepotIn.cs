@@ -560,7 +560,7 @@ namespace 商品管理软件
                 inQty = lvwMCenter1.Items[selectedCount].SubItems[7].Text;
                 formate = lvwMCenter1.Items[selectedCount].SubItems[4].Text;//每箱数量
                 price = lvwMCenter1.Items[selectedCount].SubItems[6].Text;   //单位              
-                tsmMname1.Text = text + " 库存数量: " + inQty + unit + " 每" + unit + "数量: " + formate + price;//设置右菜单名称
+                tsmMname1.Text = text + " 库存数量: " + inQty + price + " 每" + unit + "数量: " + formate + price;//设置右菜单名称
 
                 if (Convert.ToInt32(inQty) > 0)//库存大于0
                 {

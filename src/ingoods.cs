@@ -412,13 +412,11 @@ namespace 商品管理软件
         private void btnAdd1_Click(object sender, EventArgs e)
         {
 
-            // Convert.ToInt32 throws on an empty field. The KeyPress filters allow backspace, so
-            // the field can be left empty.
-            if (!string.IsNullOrEmpty(this.tbxMname1.Text.Trim()) && Convert.ToInt32(tbxInnum1.Text.Trim()) >= 0)
+            if (!string.IsNullOrEmpty(this.tbxMname1.Text.Trim()) && !string.IsNullOrEmpty(tbxInnum1.Text.Trim()) && Convert.ToInt32(tbxInnum1.Text.Trim()) >= 0)
             {
                 // Zero purchased with some gift quantity is treated as a gift-only line and needs
                 // confirmation. The two branches cannot both run.
-                if (Convert.ToInt32(tbxInnum1.Text.Trim()) == 0 && Convert.ToInt32(tbxGnum1.Text.Trim()) > 0)
+                if (Convert.ToInt32(tbxInnum1.Text.Trim()) == 0 && !string.IsNullOrEmpty(tbxGnum1.Text.Trim()) && Convert.ToInt32(tbxGnum1.Text.Trim()) > 0)
                 {
                     if (MessageBox.Show("确定添加商品【" + this.tbxMname1.Text + "】为赠品吗？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.OK)
                     {

@@ -375,7 +375,7 @@ namespace 商品管理软件
         {
             // A row needs a selected product and a quantity above 0. Stock must be positive and at
             // least the quantity, for example a stock of 5 allows 1 to 5.
-            if (!string.IsNullOrEmpty(tbxMname1.Text.Trim()) && Convert.ToInt32(tbxOutnum1.Text) > 0)
+            if (!string.IsNullOrEmpty(tbxMname1.Text.Trim()) && !string.IsNullOrEmpty(tbxOutnum1.Text.Trim()) && Convert.ToInt32(tbxOutnum1.Text) > 0)
             {
                 if (Convert.ToInt32(lblStocknum1.Text) > 0 && Convert.ToInt32(lblStocknum1.Text) >= Convert.ToInt32(tbxOutnum1.Text))
                 {

@@ -190,6 +190,7 @@ namespace 商品管理软件.Tests
                 proposals += Ui.Get<ToolStripTextBox>(f, "tstbxnum1").Text + " ";
             }
             Assert.That(proposals, Is.EqualTo("12 5 0 0 "));
+            Assert.That(Ui.Get<ToolStripMenuItem>(f, "tsmMname1").Text, Is.EqualTo("鸭脖 库存数量: 0个 每箱数量: 12个"));
             Select(f, "lvwMCenter1", 0);
             Assert.That(Ui.Get<ToolStripTextBox>(f, "tstbxnum1").Text, Is.EqualTo("5"));
         }

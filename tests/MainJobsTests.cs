@@ -432,5 +432,22 @@ namespace 商品管理软件.Tests
             Assert.That(Db.Scalar("select count(*) from stock_cancel"), Is.EqualTo(1));
             Assert.That(Db.Scalar("select 库存数量 from depot_center where 商品名称='可乐'"), Is.EqualTo((short)10));
         }
+
+        [Test]
+        public void IngoodsAndOutgoods_EmptyQuantityAddsNoLineAndKeepsTheOrder()
+        {
+            Goods();
+            mainMdis m = Main("admin");
+            ingoods i = Ui.Child<ingoods>(m, "商品入库ToolStripMenuItem_Click");
+            InLine(i, "可乐", "1", "0");
+            InLine(i, "雪碧", "", "0");
+            InLine(i, "雪碧", "0", "");
+            Assert.That(Ui.Get<ListView>(i, "lvwIngoods1").Items.Cast<ListViewItem>().Select(x => x.Text), Is.EqualTo(new[] { "可乐" }));
+            outgoods o = Ui.Child<outgoods>(m, "商品退货ToolStripMenuItem_Click");
+            OutLine(o, "可乐", "1");
+            OutLine(o, "雪碧", "");
+            Assert.That(Ui.Get<ListView>(o, "lvwoutgoods1").Items.Cast<ListViewItem>().Select(x => x.Text), Is.EqualTo(new[] { "可乐" }));
+            Assert.That(Ui.Seen, Is.Empty);
+        }
     }
 }
