@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -13,19 +12,20 @@ using NUnit.Framework;
 namespace 商品管理软件.Tests
 {
     /// <summary>
-    /// Points the program's connection-string setting at the SQL Server stand-in that tests/run.sh
-    /// started (SIMPLEC_PORT), for the whole run.
+    /// Starts the program through its entry point (Program.Main) and cancels the login, so that for the
+    /// whole run the program is the entry assembly, as when it runs: its settings (connection string,
+    /// printers) are then read from its own 商品管理软件.exe.config beside it, which tests/run.sh points at
+    /// the SQL Server stand-in it started. Makes the folders beside the program.
     /// </summary>
     [SetUpFixture]
     public class Setup
     {
         [OneTimeSetUp]
-        public void PointAtStandIn()
+        public void StartProgram()
         {
-            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(config).Assembly
-                .GetType("商品管理软件.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["simplecConnectionString"] = "Data Source=127.0.0.1," + Environment.GetEnvironmentVariable("SIMPLEC_PORT")
-                + ";Initial Catalog=simplec;User ID=sa;Password=test";
+            Ui.Reset();
+            Ui.Answer(DialogResult.Cancel);
+            AppDomain.CurrentDomain.ExecuteAssembly(typeof(config).Assembly.Location);
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "typeimg"));
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "BackupFile"));
         }

@@ -14,8 +14,10 @@ server=$!
 trap 'kill $server 2>/dev/null; rm -rf "$work"' EXIT
 for i in $(seq 150); do grep -q listening "$work/server.log" && break; sleep 0.2; done
 grep -q listening "$work/server.log" || { cat "$work/server.log"; echo "the SQL Server stand-in did not start"; exit 1; }
-export SIMPLEC_PORT=$port SIMPLEC_SCHEMA=$root/db/simplec.sql MONO_IOMAP=all
+export SIMPLEC_SCHEMA=$root/db/simplec.sql MONO_IOMAP=all
 cd tests/bin/Release/net48
+# The tests run with the program's own settings (its 商品管理软件.exe.config), pointed at this stand-in.
+sed -i "s/127\.0\.0\.1,[0-9]*;/127.0.0.1,$port;/" 商品管理软件.exe.config
 xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/nunit.consolerunner/3.16.3/tools/nunit3-console.exe" \
     商品管理软件.Tests.dll --result="$work/result.xml" --noheader "$@"
 rc=$?
