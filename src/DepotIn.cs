@@ -57,28 +57,30 @@ namespace 商品管理软件
         /// </summary>
         private void autoCreateTsb()
         {
-            SqlConnection myconn = config.connstr();
-            myconn.Open();
-            SqlCommand cmd = myconn.CreateCommand();
-            cmd.CommandText = "select 商品分类,图片 from  commodity_class order by id";
-            SqlDataReader sdr = cmd.ExecuteReader();
-            while (sdr.Read())
+            using (SqlConnection myconn = config.connstr())
             {
-                string path = Application.StartupPath.ToString();//获取应用程序的路径
-                ToolStripButton tsb = new ToolStripButton();
-                tsb.Click += new System.EventHandler(this.tsb_click);  //增加点击事件
-                tsb.Image = Image.FromFile(System.IO.Path.Combine(path, "typeimg", sdr["图片"].ToString()));
-                tsb.ImageTransparentColor = System.Drawing.Color.Magenta;
-                tsb.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
-                tsb.Size = new System.Drawing.Size(73, 44);//设置按钮大小
-                tsb.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
-                tsb.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-                tsb.Text = sdr["商品分类"].ToString();//设置按钮文本
-                tsb.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-                toolStrip1.Items.Add(tsb);//这个不能少，主要是把这个按钮增加到ToolStrip中
+                myconn.Open();
+                SqlCommand cmd = myconn.CreateCommand();
+                cmd.CommandText = "select 商品分类,图片 from  commodity_class order by id";
+                SqlDataReader sdr = cmd.ExecuteReader();
+                while (sdr.Read())
+                {
+                    string path = Application.StartupPath.ToString();//获取应用程序的路径
+                    ToolStripButton tsb = new ToolStripButton();
+                    tsb.Click += new System.EventHandler(this.tsb_click);  //增加点击事件
+                    tsb.Image = Image.FromFile(System.IO.Path.Combine(path, "typeimg", sdr["图片"].ToString()));
+                    tsb.ImageTransparentColor = System.Drawing.Color.Magenta;
+                    tsb.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
+                    tsb.Size = new System.Drawing.Size(73, 44);//设置按钮大小
+                    tsb.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+                    tsb.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+                    tsb.Text = sdr["商品分类"].ToString();//设置按钮文本
+                    tsb.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+                    toolStrip1.Items.Add(tsb);//这个不能少，主要是把这个按钮增加到ToolStrip中
+                }
+                sdr.Close();
+                myconn.Close();
             }
-            sdr.Close();
-            myconn.Close();
         }
         #endregion
         #region 统计当前列表商品数量
@@ -362,52 +364,58 @@ namespace 商品管理软件
                 try
                 {
                     string now = DateTime.Now.ToString();//当前时间
-                    foreach (ListViewItem lvi in lvwIngoods1.Items)
+                    using (SqlConnection myconn = config.connstr())
                     {
-                        //查询商品分类和编号
-                        SqlConnection myconn = config.connstr();
                         myconn.Open();
-                        SqlCommand cmd = myconn.CreateCommand();
-                        cmd.CommandText = "select top 1 * from  depot_center  where 商品名称=@商品名称";
-                        cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
-                        SqlDataReader sdr = cmd.ExecuteReader();
-                        sdr.Read();
-                        string type = sdr["商品分类"].ToString();
-                        string number = sdr["商品编号"].ToString();
-                        sdr.Close();
-                        cmd.Parameters.Clear();
-                        cmd.CommandText = "insert into CDepotInRe(商品名称,商品分类,商品编号,价格,数量,进货单位,单位,每箱数量,日期,填单,操作,前台名称) values(@商品名称,@商品分类,@商品编号,@价格,@数量,@进货单位,@单位,@每箱数量,@日期,@填单,@操作,@前台名称)";
-                        cmd.Parameters.Add(new SqlParameter("@商品名称", SqlDbType.NVarChar, 100));//商品名称
-                        cmd.Parameters["@商品名称"].Value = lvi.SubItems[0].Text;
-                        cmd.Parameters.Add(new SqlParameter("@商品分类", SqlDbType.NVarChar, 50));//商品分类
-                        cmd.Parameters["@商品分类"].Value = type;
-                        cmd.Parameters.Add(new SqlParameter("@商品编号", SqlDbType.NVarChar, 50));//商品编号
-                        cmd.Parameters["@商品编号"].Value = number;
-                        cmd.Parameters.Add(new SqlParameter("@价格", SqlDbType.Money, 8));//价格
-                        cmd.Parameters["@价格"].Value = lvi.SubItems[2].Text;
-                        cmd.Parameters.Add(new SqlParameter("@数量", SqlDbType.Int, 4));//数量
-                        cmd.Parameters["@数量"].Value = lvi.SubItems[1].Text;
-                        cmd.Parameters.Add(new SqlParameter("@进货单位", SqlDbType.NVarChar, 10));//进货单位
-                        cmd.Parameters["@进货单位"].Value = lvi.SubItems[4].Text;
-                        cmd.Parameters.Add(new SqlParameter("@单位", SqlDbType.NVarChar, 10));//单位
-                        cmd.Parameters["@单位"].Value = lvi.SubItems[3].Text;
-                        cmd.Parameters.Add(new SqlParameter("@每箱数量", SqlDbType.Int, 4));//每箱数量
-                        cmd.Parameters["@每箱数量"].Value = lvi.SubItems[5].Text;
-                        cmd.Parameters.Add(new SqlParameter("@日期", SqlDbType.DateTime, 8));//日期
-                        cmd.Parameters["@日期"].Value = now;
-                        cmd.Parameters.Add(new SqlParameter("@填单", SqlDbType.NVarChar, 50));//填单
-                        cmd.Parameters["@填单"].Value = config.user.userName;
-                        cmd.Parameters.Add(new SqlParameter("@操作", SqlDbType.NVarChar, 50));//操作类型
-                        cmd.Parameters["@操作"].Value = "提货";
-                        cmd.Parameters.Add(new SqlParameter("@前台名称", SqlDbType.NVarChar, 50));//前台名称
-                        cmd.Parameters["@前台名称"].Value = "前台1";
-                        cmd.ExecuteNonQuery();
+                        SqlTransaction tran = myconn.BeginTransaction();//整张提货单一起保存或一起取消
+                        foreach (ListViewItem lvi in lvwIngoods1.Items)
+                        {
+                            //查询商品分类和编号
+                            SqlCommand cmd = myconn.CreateCommand();
+                            cmd.Transaction = tran;
+                            cmd.CommandText = "select top 1 * from  depot_center  where 商品名称=@商品名称";
+                            cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
+                            SqlDataReader sdr = cmd.ExecuteReader();
+                            sdr.Read();
+                            string type = sdr["商品分类"].ToString();
+                            string number = sdr["商品编号"].ToString();
+                            sdr.Close();
+                            cmd.Parameters.Clear();
+                            cmd.CommandText = "insert into CDepotInRe(商品名称,商品分类,商品编号,价格,数量,进货单位,单位,每箱数量,日期,填单,操作,前台名称) values(@商品名称,@商品分类,@商品编号,@价格,@数量,@进货单位,@单位,@每箱数量,@日期,@填单,@操作,@前台名称)";
+                            cmd.Parameters.Add(new SqlParameter("@商品名称", SqlDbType.NVarChar, 100));//商品名称
+                            cmd.Parameters["@商品名称"].Value = lvi.SubItems[0].Text;
+                            cmd.Parameters.Add(new SqlParameter("@商品分类", SqlDbType.NVarChar, 50));//商品分类
+                            cmd.Parameters["@商品分类"].Value = type;
+                            cmd.Parameters.Add(new SqlParameter("@商品编号", SqlDbType.NVarChar, 50));//商品编号
+                            cmd.Parameters["@商品编号"].Value = number;
+                            cmd.Parameters.Add(new SqlParameter("@价格", SqlDbType.Money, 8));//价格
+                            cmd.Parameters["@价格"].Value = lvi.SubItems[2].Text;
+                            cmd.Parameters.Add(new SqlParameter("@数量", SqlDbType.Int, 4));//数量
+                            cmd.Parameters["@数量"].Value = lvi.SubItems[1].Text;
+                            cmd.Parameters.Add(new SqlParameter("@进货单位", SqlDbType.NVarChar, 10));//进货单位
+                            cmd.Parameters["@进货单位"].Value = lvi.SubItems[4].Text;
+                            cmd.Parameters.Add(new SqlParameter("@单位", SqlDbType.NVarChar, 10));//单位
+                            cmd.Parameters["@单位"].Value = lvi.SubItems[3].Text;
+                            cmd.Parameters.Add(new SqlParameter("@每箱数量", SqlDbType.Int, 4));//每箱数量
+                            cmd.Parameters["@每箱数量"].Value = lvi.SubItems[5].Text;
+                            cmd.Parameters.Add(new SqlParameter("@日期", SqlDbType.DateTime, 8));//日期
+                            cmd.Parameters["@日期"].Value = now;
+                            cmd.Parameters.Add(new SqlParameter("@填单", SqlDbType.NVarChar, 50));//填单
+                            cmd.Parameters["@填单"].Value = config.user.userName;
+                            cmd.Parameters.Add(new SqlParameter("@操作", SqlDbType.NVarChar, 50));//操作类型
+                            cmd.Parameters["@操作"].Value = "提货";
+                            cmd.Parameters.Add(new SqlParameter("@前台名称", SqlDbType.NVarChar, 50));//前台名称
+                            cmd.Parameters["@前台名称"].Value = "前台1";
+                            cmd.ExecuteNonQuery();
+                        }
+                        tran.Commit();
                     }
                     MessageBox.Show("成功申请提货", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);//保存成功
                 }
                 catch
                 {
                     MessageBox.Show("数据出错", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);//保存失败
+                    return;//没有保存任何一条，列表留着再提交
                 }
                 //更新
                 lvwIngoods1.Items.Clear();
@@ -485,25 +493,30 @@ namespace 商品管理软件
             {
                 foreach (ListViewItem lvi in lvnocheck1.Items)//lvi读取未核对，进入循环
                 {
-                    SqlConnection myconn = config.connstr();
-                    myconn.Open();
-                    SqlCommand cmd = myconn.CreateCommand();
-                    cmd.CommandText = "update depot_center set 库存数量=库存数量-@提货数量 where 商品名称=@商品名称";//减少仓库库存
-                    cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
-                    cmd.Parameters.Add(new SqlParameter("@提货数量", lvi.SubItems[1].Text));
-                    cmd.ExecuteNonQuery();
-                    cmd.Parameters.Clear();//避免在update中的参数，导致出错
-                    cmd.CommandText = "update depot_counter set 库存数量=库存数量+@提货数量 where 商品名称=@商品名称";//增加前台库存
-                    cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
-                    cmd.Parameters.Add(new SqlParameter("@提货数量", lvi.SubItems[1].Text));
-                    cmd.ExecuteNonQuery();
-                    cmd.Parameters.Clear();//避免在update中的参数，导致出错
-                    cmd.CommandText = "update CDepotInRe set 确认=@确认 where 操作='提货' and 日期=@日期 and 商品名称=@商品名称 and 确认 IS NULL";//把之前在前台提交的提货确认一下
-                    cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
-                    cmd.Parameters.Add(new SqlParameter("@日期", Convert.ToDateTime(lvi.SubItems[4].Text)));
-                    cmd.Parameters.Add(new SqlParameter("@确认", config.user.userName));
-                    cmd.ExecuteNonQuery();
-                    myconn.Close();
+                    using (SqlConnection myconn = config.connstr())
+                    {
+                        myconn.Open();
+                        SqlTransaction tran = myconn.BeginTransaction();//一行的三条更新一起完成或一起取消
+                        SqlCommand cmd = myconn.CreateCommand();
+                        cmd.Transaction = tran;
+                        cmd.CommandText = "update depot_center set 库存数量=库存数量-@提货数量 where 商品名称=@商品名称";//减少仓库库存
+                        cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
+                        cmd.Parameters.Add(new SqlParameter("@提货数量", lvi.SubItems[1].Text));
+                        cmd.ExecuteNonQuery();
+                        cmd.Parameters.Clear();//避免在update中的参数，导致出错
+                        cmd.CommandText = "update depot_counter set 库存数量=库存数量+@提货数量 where 商品名称=@商品名称";//增加前台库存
+                        cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
+                        cmd.Parameters.Add(new SqlParameter("@提货数量", lvi.SubItems[1].Text));
+                        cmd.ExecuteNonQuery();
+                        cmd.Parameters.Clear();//避免在update中的参数，导致出错
+                        cmd.CommandText = "update CDepotInRe set 确认=@确认 where 操作='提货' and 日期=@日期 and 商品名称=@商品名称 and 确认 IS NULL";//把之前在前台提交的提货确认一下
+                        cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
+                        cmd.Parameters.Add(new SqlParameter("@日期", Convert.ToDateTime(lvi.SubItems[4].Text)));
+                        cmd.Parameters.Add(new SqlParameter("@确认", config.user.userName));
+                        cmd.ExecuteNonQuery();
+                        tran.Commit();
+                        myconn.Close();
+                    }
                 }
                 MessageBox.Show("操作成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

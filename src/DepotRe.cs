@@ -67,31 +67,33 @@ namespace 商品管理软件
         {
             // Each category row becomes a toolbar button whose click filters the stock list by the
             // button's text.
-            SqlConnection conn = config.connstr();
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();
-            cmd.CommandText = "select 商品分类,图片 from  commodity_class order by id";
-            SqlDataReader dr = cmd.ExecuteReader();
-            while (dr.Read())
+            using (SqlConnection conn = config.connstr())
             {
-                string root = Application.StartupPath.ToString(); //获取程序根目录
-                ToolStripButton tsb = new ToolStripButton();
-                tsb.Click += new EventHandler(tsb_click);
-                // The image file name comes from the category row and is resolved under the
-                // typeimg folder beside the executable. Image.FromFile throws if that file is
-                // missing.
-                tsb.Image = Image.FromFile(System.IO.Path.Combine(root, "typeimg", dr["图片"].ToString()));
-                tsb.ImageTransparentColor = Color.Magenta;
-                tsb.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
-                tsb.Size = new System.Drawing.Size(73, 44);
-                tsb.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
-                tsb.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-                tsb.Text = dr["商品分类"].ToString();
-                tsb.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-                toolStrip1.Items.Add(tsb);
+                conn.Open();
+                SqlCommand cmd = conn.CreateCommand();
+                cmd.CommandText = "select 商品分类,图片 from  commodity_class order by id";
+                SqlDataReader dr = cmd.ExecuteReader();
+                while (dr.Read())
+                {
+                    string root = Application.StartupPath.ToString(); //获取程序根目录
+                    ToolStripButton tsb = new ToolStripButton();
+                    tsb.Click += new EventHandler(tsb_click);
+                    // The image file name comes from the category row and is resolved under the
+                    // typeimg folder beside the executable. Image.FromFile throws if that file is
+                    // missing.
+                    tsb.Image = Image.FromFile(System.IO.Path.Combine(root, "typeimg", dr["图片"].ToString()));
+                    tsb.ImageTransparentColor = Color.Magenta;
+                    tsb.Margin = new System.Windows.Forms.Padding(0, 1, 0, 2);
+                    tsb.Size = new System.Drawing.Size(73, 44);
+                    tsb.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+                    tsb.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+                    tsb.Text = dr["商品分类"].ToString();
+                    tsb.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+                    toolStrip1.Items.Add(tsb);
+                }
+                dr.Close();
+                conn.Close();
             }
-            dr.Close();
-            conn.Close();
         }
 
         private void ReadDatatolv()
@@ -294,38 +296,40 @@ namespace 商品管理软件
                         // The timestamp is sent as text into a DateTime parameter. Delete and
                         // approve later match rows on this date.
                         string date = DateTime.Now.ToString();
-                        SqlConnection conn = config.connstr();
-                        conn.Open();
-                        SqlCommand cmd = conn.CreateCommand();
-                        cmd.CommandText = "insert into CDepotInRe(商品名称,商品分类,商品编号,价格,数量,进货单位,单位,每箱数量,日期,填单,操作,前台名称) values(@商品名称,@商品分类,@商品编号,@价格,@数量,@进货单位,@单位,@每箱数量,@日期,@填单,@操作,@前台名称)";
-                        cmd.Parameters.Add("@商品名称", SqlDbType.NVarChar, 100);
-                        cmd.Parameters["@商品名称"].Value = tbxMname1.Text;
-                        cmd.Parameters.Add("@商品分类", SqlDbType.NVarChar, 50);
-                        cmd.Parameters["@商品分类"].Value = tbxMtype1.Text;
-                        cmd.Parameters.Add("@商品编号", SqlDbType.NVarChar, 50);
-                        cmd.Parameters["@商品编号"].Value = tbxMnum1.Text;
-                        cmd.Parameters.Add("@价格", SqlDbType.Money, 8);
-                        cmd.Parameters["@价格"].Value = tbxPri1.Text;
-                        cmd.Parameters.Add("@数量", SqlDbType.Int, 4);
-                        cmd.Parameters["@数量"].Value = tbxRenum1.Text;
-                        cmd.Parameters.Add("@进货单位", SqlDbType.NVarChar, 10);
-                        cmd.Parameters["@进货单位"].Value = lblUnit1.Text;
-                        cmd.Parameters.Add("@单位", SqlDbType.NVarChar, 10);
-                        cmd.Parameters["@单位"].Value = lblUnit2.Text;
-                        cmd.Parameters.Add("@每箱数量", SqlDbType.Int, 4);
-                        cmd.Parameters["@每箱数量"].Value = lblAnum1.Text;
-                        cmd.Parameters.Add("@日期", SqlDbType.DateTime, 8);
-                        cmd.Parameters["@日期"].Value = date;
-                        cmd.Parameters.Add("@填单", SqlDbType.NVarChar, 50);
-                        // The applicant is recorded here and is part of the key the delete handler
-                        // matches on.
-                        cmd.Parameters["@填单"].Value = config.user.userName;
-                        cmd.Parameters.Add("@操作", SqlDbType.NVarChar, 50);
-                        cmd.Parameters["@操作"].Value = "返仓";
-                        cmd.Parameters.Add("@前台名称", SqlDbType.NVarChar, 50);
-                        // Every request from this form is tagged with the same counter name.
-                        cmd.Parameters["@前台名称"].Value = "前台1";
-                        cmd.ExecuteNonQuery();
+                        using (SqlConnection conn = config.connstr())
+                        {
+                            conn.Open();
+                            SqlCommand cmd = conn.CreateCommand();
+                            cmd.CommandText = "insert into CDepotInRe(商品名称,商品分类,商品编号,价格,数量,进货单位,单位,每箱数量,日期,填单,操作,前台名称) values(@商品名称,@商品分类,@商品编号,@价格,@数量,@进货单位,@单位,@每箱数量,@日期,@填单,@操作,@前台名称)";
+                            cmd.Parameters.Add("@商品名称", SqlDbType.NVarChar, 100);
+                            cmd.Parameters["@商品名称"].Value = tbxMname1.Text;
+                            cmd.Parameters.Add("@商品分类", SqlDbType.NVarChar, 50);
+                            cmd.Parameters["@商品分类"].Value = tbxMtype1.Text;
+                            cmd.Parameters.Add("@商品编号", SqlDbType.NVarChar, 50);
+                            cmd.Parameters["@商品编号"].Value = tbxMnum1.Text;
+                            cmd.Parameters.Add("@价格", SqlDbType.Money, 8);
+                            cmd.Parameters["@价格"].Value = tbxPri1.Text;
+                            cmd.Parameters.Add("@数量", SqlDbType.Int, 4);
+                            cmd.Parameters["@数量"].Value = tbxRenum1.Text;
+                            cmd.Parameters.Add("@进货单位", SqlDbType.NVarChar, 10);
+                            cmd.Parameters["@进货单位"].Value = lblUnit1.Text;
+                            cmd.Parameters.Add("@单位", SqlDbType.NVarChar, 10);
+                            cmd.Parameters["@单位"].Value = lblUnit2.Text;
+                            cmd.Parameters.Add("@每箱数量", SqlDbType.Int, 4);
+                            cmd.Parameters["@每箱数量"].Value = lblAnum1.Text;
+                            cmd.Parameters.Add("@日期", SqlDbType.DateTime, 8);
+                            cmd.Parameters["@日期"].Value = date;
+                            cmd.Parameters.Add("@填单", SqlDbType.NVarChar, 50);
+                            // The applicant is recorded here and is part of the key the delete handler
+                            // matches on.
+                            cmd.Parameters["@填单"].Value = config.user.userName;
+                            cmd.Parameters.Add("@操作", SqlDbType.NVarChar, 50);
+                            cmd.Parameters["@操作"].Value = "返仓";
+                            cmd.Parameters.Add("@前台名称", SqlDbType.NVarChar, 50);
+                            // Every request from this form is tagged with the same counter name.
+                            cmd.Parameters["@前台名称"].Value = "前台1";
+                            cmd.ExecuteNonQuery();
+                        }
                         MessageBox.Show("成功申请返仓", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     catch
@@ -417,32 +421,37 @@ namespace 商品管理软件
             {
                 foreach (ListViewItem lvi in lvnocheck1.Items)
                 {
-                    // Each row uses its own connection, and the three updates are separate
-                    // statements. If an exception is raised, the loop stops and rows already
-                    // processed stay applied.
-                    SqlConnection conn = config.connstr();
-                    conn.Open();
-                    SqlCommand cmd = conn.CreateCommand();
-                    // The quantity comes from the list text and is applied to every warehouse row
-                    // with this name.
-                    cmd.CommandText = "update depot_center set 库存数量=库存数量+@返仓数量 where 商品名称=@商品名称";
-                    cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
-                    cmd.Parameters.Add(new SqlParameter("@返仓数量", lvi.SubItems[1].Text));
-                    cmd.ExecuteNonQuery();
-                    cmd.Parameters.Clear(); //在执行另一条SQL语句时 必须清除该参数
-                    cmd.CommandText = "update depot_counter set 库存数量=库存数量-@返仓数量 where 商品名称=@商品名称";
-                    cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
-                    cmd.Parameters.Add(new SqlParameter("@返仓数量", lvi.SubItems[1].Text));
-                    cmd.ExecuteNonQuery();
-                    cmd.Parameters.Clear(); //在执行另一条SQL语句时 必须清除该参数
-                    // A request is identified by type, name and date. 确认 IS NULL keeps requests
-                    // that are already approved from being marked again.
-                    cmd.CommandText = "update CDepotInRe set 确认=@确认 where 操作='返仓' and 日期=@日期 and 商品名称=@商品名称 and 确认 IS NULL";
-                    cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
-                    cmd.Parameters.Add(new SqlParameter("@日期", Convert.ToDateTime(lvi.SubItems[4].Text)));
-                    cmd.Parameters.Add(new SqlParameter("@确认", config.user.userName));
-                    cmd.ExecuteNonQuery();
-                    conn.Close();
+                    // Each row uses its own connection, and its three updates are one transaction.
+                    // If an exception is raised, that row is rolled back, the loop stops and rows
+                    // already processed stay applied and approved.
+                    using (SqlConnection conn = config.connstr())
+                    {
+                        conn.Open();
+                        SqlTransaction tran = conn.BeginTransaction();
+                        SqlCommand cmd = conn.CreateCommand();
+                        cmd.Transaction = tran;
+                        // The quantity comes from the list text and is applied to every warehouse row
+                        // with this name.
+                        cmd.CommandText = "update depot_center set 库存数量=库存数量+@返仓数量 where 商品名称=@商品名称";
+                        cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
+                        cmd.Parameters.Add(new SqlParameter("@返仓数量", lvi.SubItems[1].Text));
+                        cmd.ExecuteNonQuery();
+                        cmd.Parameters.Clear(); //在执行另一条SQL语句时 必须清除该参数
+                        cmd.CommandText = "update depot_counter set 库存数量=库存数量-@返仓数量 where 商品名称=@商品名称";
+                        cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
+                        cmd.Parameters.Add(new SqlParameter("@返仓数量", lvi.SubItems[1].Text));
+                        cmd.ExecuteNonQuery();
+                        cmd.Parameters.Clear(); //在执行另一条SQL语句时 必须清除该参数
+                        // A request is identified by type, name and date. 确认 IS NULL keeps requests
+                        // that are already approved from being marked again.
+                        cmd.CommandText = "update CDepotInRe set 确认=@确认 where 操作='返仓' and 日期=@日期 and 商品名称=@商品名称 and 确认 IS NULL";
+                        cmd.Parameters.Add(new SqlParameter("@商品名称", lvi.SubItems[0].Text));
+                        cmd.Parameters.Add(new SqlParameter("@日期", Convert.ToDateTime(lvi.SubItems[4].Text)));
+                        cmd.Parameters.Add(new SqlParameter("@确认", config.user.userName));
+                        cmd.ExecuteNonQuery();
+                        tran.Commit();
+                        conn.Close();
+                    }
                 }
                 MessageBox.Show("操作成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -36,6 +36,7 @@ namespace 商品管理软件
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             DataSet ds = new DataSet();
             da.Fill(ds);
+            conn.Close();
             dgvCheckgoods1.DataSource = ds.Tables[0];
 
             //设置列名和宽度
@@ -70,8 +71,9 @@ namespace 商品管理软件
 
             CellEdit = (DataGridViewTextBoxEditingControl)(e.Control);
             CellEdit.SelectAll();
-            // This runs every time a cell enters edit mode and adds another handler to the editing
-            // control each time.
+            // This runs every time a cell enters edit mode, and the grid reuses its editing control,
+            // so the handler is removed before it is added and runs once per key.
+            CellEdit.KeyPress -= new KeyPressEventHandler(Cells_KeyPress);
             CellEdit.KeyPress += new KeyPressEventHandler(Cells_KeyPress);   //绑定一个按键
         }
 
@@ -213,73 +215,78 @@ namespace 商品管理软件
                         {
                             DateTime today = DateTime.Now;
                             String todayshort = today.ToString("yyyyMMddHHmmss");//当前时间
-                            for (int i = 0; i < dgvCheckgoods1.Rows.Count; i++)
+                            using (SqlConnection conn = config.connstr())
                             {
-                                String  cName = dgvCheckgoods1.Rows[i].Cells[1].Value.ToString();         //获得商品名称
-                                String cNumber = dgvCheckgoods1.Rows[i].Cells[0].Value.ToString();        //获得商品编号
-                                String cKind = dgvCheckgoods1.Rows[i].Cells[2].Value.ToString();          //获得商品分类
-                                String cPri = dgvCheckgoods1.Rows[i].Cells[3].Value.ToString();           //获得商品单价
-                                String DgvCellhored = dgvCheckgoods1.Rows[i].Cells[5].Value.ToString();   //读取前台库存
-                                String DgvCellcheck = dgvCheckgoods1.Rows[i].Cells[6].Value.ToString();   //读取清点数量
-                                // Only rows where counter stock is positive and above the counted
-                                // amount are recorded as a sale and have their counter stock
-                                // overwritten; rows counted equal to or above stock are left
-                                // unchanged in the database.
-                                if(Convert.ToInt32(DgvCellhored) > 0 && Convert.ToInt32(DgvCellhored) > Convert.ToInt32(DgvCellcheck) )   //如果前台库存小于 0或前台库存小于等于清点数量的不做处理
+                                conn.Open();
+                                SqlTransaction tran = conn.BeginTransaction();//整次清点一起保存或一起取消
+                                for (int i = 0; i < dgvCheckgoods1.Rows.Count; i++)
                                 {
-                                    // Shortfall valued at the selling price. Example: counter
-                                    // stock 10, counted 7, price 5 gives quantity 3 and total 15.
-                                    String countc = (Convert.ToDouble(DgvCellhored) - Convert.ToDouble(DgvCellcheck)).ToString();   //获得数量
-                                    String all = (Convert.ToDouble(countc) * Convert.ToDouble(cPri)).ToString();//获得总价
-                                    SqlConnection conn = config.connstr();
-                                    conn.Open();
-                                    SqlCommand cmd = conn.CreateCommand();
-                                    cmd.CommandText = "select 成本 from depot_center where 商品名称=@商品名称";
-                                    cmd.Parameters.Add(new SqlParameter("@商品名称", cName));
-                                    SqlDataReader dr = cmd.ExecuteReader();
-                                    dr.Read();
-                                    String costPri = dr["成本"].ToString();
-                                    dr.Close();
-                                    cmd.Parameters.Clear();
-                                    // The sale row is written before counter stock is set to the
-                                    // counted amount; each row uses its own connection, so a
-                                    // failure part way through leaves earlier rows already saved.
-                                    cmd.CommandText = "insert into sell_history(商品名称,商品编号,商品分类,销售价格,数量,总价,成本,销售日期,单据编号,售货人,前台名称) values(@商品名称,@商品编号,@商品分类,@销售价格,@数量,@总价,@成本,@销售日期,@单据编号,@售货人,@前台名称)";
-                                    cmd.Parameters.Add(new SqlParameter("@商品名称", SqlDbType.NVarChar, 100));
-                                    cmd.Parameters["@商品名称"].Value = cName;
-                                    cmd.Parameters.Add(new SqlParameter("@商品编号", SqlDbType.NVarChar, 100));
-                                    cmd.Parameters["@商品编号"].Value = cNumber;
-                                    cmd.Parameters.Add(new SqlParameter("@商品分类", SqlDbType.NVarChar, 50));
-                                    cmd.Parameters["@商品分类"].Value = cKind;
-                                    cmd.Parameters.Add(new SqlParameter("@销售价格", SqlDbType.Money, 8));
-                                    cmd.Parameters["@销售价格"].Value = cPri;
-                                    cmd.Parameters.Add(new SqlParameter("@数量", SqlDbType.SmallInt, 2));
-                                    cmd.Parameters["@数量"].Value = countc;
-                                    cmd.Parameters.Add(new SqlParameter("@总价", SqlDbType.Money, 8));
-                                    cmd.Parameters["@总价"].Value = all;
-                                    cmd.Parameters.Add(new SqlParameter("@成本", SqlDbType.Money, 8));
-                                    // Cost is the unit cost from depot_center times the shortfall,
-                                    // so a unit cost of 2 with quantity 3 stores 6.
-                                    cmd.Parameters["@成本"].Value = (Convert.ToDouble(costPri) * Convert.ToDouble(countc)).ToString();
-                                    cmd.Parameters.Add(new SqlParameter("@销售日期", SqlDbType.DateTime, 8));
-                                    cmd.Parameters["@销售日期"].Value = today;
-                                    cmd.Parameters.Add(new SqlParameter("@单据编号", SqlDbType.NVarChar, 50));
-                                    // Every row written in one run shares this timestamp as its
-                                    // document number, grouping them into one count.
-                                    cmd.Parameters["@单据编号"].Value = todayshort;
-                                    cmd.Parameters.Add(new SqlParameter("@售货人", SqlDbType.NVarChar, 50));
-                                    cmd.Parameters["@售货人"].Value = config.user.userName;
-                                    cmd.Parameters.Add(new SqlParameter("@前台名称", SqlDbType.NVarChar, 50));
-                                    cmd.Parameters["@前台名称"].Value = "前台1";
-                                    cmd.ExecuteNonQuery();//将以上销售操作写入到数据库中(销售记录)
-                                    cmd.Parameters.Clear();
-                                    cmd.CommandText = "update depot_counter set 库存数量=@清点数量 where 商品名称=@商品名称";
-                                    cmd.Parameters.Add(new SqlParameter("@商品名称", cName));
-                                    cmd.Parameters.Add(new SqlParameter("@清点数量", DgvCellcheck));
-                                    cmd.ExecuteNonQuery(); //将清点数量写入到前台库存
-                                    conn.Close();
-                                }
+                                    String  cName = dgvCheckgoods1.Rows[i].Cells[1].Value.ToString();         //获得商品名称
+                                    String cNumber = dgvCheckgoods1.Rows[i].Cells[0].Value.ToString();        //获得商品编号
+                                    String cKind = dgvCheckgoods1.Rows[i].Cells[2].Value.ToString();          //获得商品分类
+                                    String cPri = dgvCheckgoods1.Rows[i].Cells[3].Value.ToString();           //获得商品单价
+                                    String DgvCellhored = dgvCheckgoods1.Rows[i].Cells[5].Value.ToString();   //读取前台库存
+                                    String DgvCellcheck = dgvCheckgoods1.Rows[i].Cells[6].Value.ToString();   //读取清点数量
+                                    // Only rows where counter stock is positive and above the counted
+                                    // amount are recorded as a sale and have their counter stock
+                                    // overwritten; rows counted equal to or above stock are left
+                                    // unchanged in the database.
+                                    if(Convert.ToInt32(DgvCellhored) > 0 && Convert.ToInt32(DgvCellhored) > Convert.ToInt32(DgvCellcheck) )   //如果前台库存小于 0或前台库存小于等于清点数量的不做处理
+                                    {
+                                        // Shortfall valued at the selling price. Example: counter
+                                        // stock 10, counted 7, price 5 gives quantity 3 and total 15.
+                                        String countc = (Convert.ToDouble(DgvCellhored) - Convert.ToDouble(DgvCellcheck)).ToString();   //获得数量
+                                        String all = (Convert.ToDouble(countc) * Convert.ToDouble(cPri)).ToString();//获得总价
+                                        SqlCommand cmd = conn.CreateCommand();
+                                        cmd.Transaction = tran;
+                                        cmd.CommandText = "select 成本 from depot_center where 商品名称=@商品名称";
+                                        cmd.Parameters.Add(new SqlParameter("@商品名称", cName));
+                                        SqlDataReader dr = cmd.ExecuteReader();
+                                        dr.Read();
+                                        String costPri = dr["成本"].ToString();
+                                        dr.Close();
+                                        cmd.Parameters.Clear();
+                                        // The sale row is written before counter stock is set to the
+                                        // counted amount; all rows share one transaction, so a
+                                        // failure part way through saves none of them.
+                                        cmd.CommandText = "insert into sell_history(商品名称,商品编号,商品分类,销售价格,数量,总价,成本,销售日期,单据编号,售货人,前台名称) values(@商品名称,@商品编号,@商品分类,@销售价格,@数量,@总价,@成本,@销售日期,@单据编号,@售货人,@前台名称)";
+                                        cmd.Parameters.Add(new SqlParameter("@商品名称", SqlDbType.NVarChar, 100));
+                                        cmd.Parameters["@商品名称"].Value = cName;
+                                        cmd.Parameters.Add(new SqlParameter("@商品编号", SqlDbType.NVarChar, 100));
+                                        cmd.Parameters["@商品编号"].Value = cNumber;
+                                        cmd.Parameters.Add(new SqlParameter("@商品分类", SqlDbType.NVarChar, 50));
+                                        cmd.Parameters["@商品分类"].Value = cKind;
+                                        cmd.Parameters.Add(new SqlParameter("@销售价格", SqlDbType.Money, 8));
+                                        cmd.Parameters["@销售价格"].Value = cPri;
+                                        cmd.Parameters.Add(new SqlParameter("@数量", SqlDbType.SmallInt, 2));
+                                        cmd.Parameters["@数量"].Value = countc;
+                                        cmd.Parameters.Add(new SqlParameter("@总价", SqlDbType.Money, 8));
+                                        cmd.Parameters["@总价"].Value = all;
+                                        cmd.Parameters.Add(new SqlParameter("@成本", SqlDbType.Money, 8));
+                                        // Cost is the unit cost from depot_center times the shortfall,
+                                        // so a unit cost of 2 with quantity 3 stores 6.
+                                        cmd.Parameters["@成本"].Value = (Convert.ToDouble(costPri) * Convert.ToDouble(countc)).ToString();
+                                        cmd.Parameters.Add(new SqlParameter("@销售日期", SqlDbType.DateTime, 8));
+                                        cmd.Parameters["@销售日期"].Value = today;
+                                        cmd.Parameters.Add(new SqlParameter("@单据编号", SqlDbType.NVarChar, 50));
+                                        // Every row written in one run shares this timestamp as its
+                                        // document number, grouping them into one count.
+                                        cmd.Parameters["@单据编号"].Value = todayshort;
+                                        cmd.Parameters.Add(new SqlParameter("@售货人", SqlDbType.NVarChar, 50));
+                                        cmd.Parameters["@售货人"].Value = config.user.userName;
+                                        cmd.Parameters.Add(new SqlParameter("@前台名称", SqlDbType.NVarChar, 50));
+                                        cmd.Parameters["@前台名称"].Value = "前台1";
+                                        cmd.ExecuteNonQuery();//将以上销售操作写入到数据库中(销售记录)
+                                        cmd.Parameters.Clear();
+                                        cmd.CommandText = "update depot_counter set 库存数量=@清点数量 where 商品名称=@商品名称";
+                                        cmd.Parameters.Add(new SqlParameter("@商品名称", cName));
+                                        cmd.Parameters.Add(new SqlParameter("@清点数量", DgvCellcheck));
+                                        cmd.ExecuteNonQuery(); //将清点数量写入到前台库存
+                                    }
                                        
+                                }
+                                tran.Commit();
+                                conn.Close();
                             }
                             // Rebinding reloads counter stock, so the counted column again starts
                             // equal to the new stock and the row colours reset.
@@ -306,54 +313,60 @@ namespace 商品管理软件
         {
             btnprint1.Text = "请稍后.....";
             btnprint1.Enabled = false;
-            SqlConnection conn = config.connstr();//更新数据库用操作
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();  //目录数
-            cmd.CommandText = "select count(*) from depot_counter,depot_center where depot_counter.商品名称=depot_center.商品名称";
-            int count = Convert.ToInt32(cmd.ExecuteScalar());
-            // Split into three print columns; the remainder goes to the first. Example: count 10
-            // gives countThird 3, countTwo (10-3)/2 = 3, countOne 10-3-3 = 4.
-            int countThird = count / 3;   //三栏定义
-            int countTwo = (count - countThird) / 2;
-            int countOne = count - countTwo - countThird;
-            // The three columns are filled top to bottom in display order: column one takes the
-            // first countOne names, which are then deleted from #tcgm so the next TOP picks up
-            // where it stopped. Deletion is by name, so rows sharing a name leave the column
-            // together.
-            String sqlcolum = "select id=IDENTITY(int,1,1),* into #tcgm from (select top " + count + " depot_counter.商品名称 from depot_counter,depot_center where depot_counter.商品名称=depot_center.商品名称 order by depot_counter.商品编号)s;";
-            String sql = "select id=IDENTITY(int,1,1),* into #tcgone from (select top " + countOne + " 商品名称 from #tcgm)cone;";
-            String sqlOne = "delete from #tcgm where 商品名称 in (select 商品名称 from #tcgone);";
-            String sql2 = "select id=IDENTITY(int,1,1),* into #tcgtow from (select top " + countTwo + " 商品名称 from #tcgm)ctow;";
-            String sqlTwo = "delete from #tcgm where 商品名称 in (select 商品名称 from #tcgtow);";
-            String sq3 = "select id=IDENTITY(int,1,1),* into #tcgthree from (select top " + countThird + " 商品名称 from #tcgm)cthree;";
-            // Each temp table restarts its id at 1, so joining on id lines up the nth name of each
-            // column on one printed row; the first column is the longest, so the extra rows hold
-            // blanks in the others.
-            String sqlq = "select #tcgone.商品名称,#tcgtow.商品名称 as 商品名称2,#tcgthree.商品名称 as 商品名称3 from #tcgone " +
-            " full join #tcgtow " +
-            " on #tcgone.id=#tcgtow.id full join #tcgthree on #tcgone.id=#tcgtow.id and #tcgone.id=#tcgthree.id;";
-            String sqldrop = "drop table #tcgm; drop table #tcgone;drop table #tcgtow; drop table #tcgthree;";
-            String sqlFull = sqlcolum + sql + sqlOne + sql2 + sqlTwo + sq3 + sqlq + sqldrop;
-            cmd.CommandText = sqlFull;
-            // The whole batch runs on one connection so the temp tables exist across all
-            // statements; the adapter fills from the last SELECT.
-            DataSet ds = new DataSet();//获得数据集
-            SqlDataAdapter da = new SqlDataAdapter(sqlFull, conn);
-            da.Fill(ds, "dtcheck");//默认第一个参数表名
-            conn.Close();
-            String address = System.Environment.CurrentDirectory + "\\goodsReport\\countcheckReport.rpt";
-            CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
-            rpt.Load(address);
-            rpt.SetDataSource(ds);
-            // The blanks in the title are left for the cashier to fill in by hand on the sheet.
-            rpt.ParameterFields["Title"].CurrentValues.AddValue(config.configinfo.cpName + " " + DateTime.Now.Year.ToString() + "年   月   日   班   (     ~     ) 点货清单  收银员签名:________");
-            rpt.PrintOptions.PrinterName = config.printerName("A4");//传打印机名称
-            rpt.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.PaperA4;
-            rpt.PrintOptions.PaperOrientation = CrystalDecisions.Shared.PaperOrientation.DefaultPaperOrientation;
-            // Prints one copy of pages 1 to 10 only.
-            rpt.PrintToPrinter(1, false, 1, 10);
-            btnprint1.Enabled = true;
-            btnprint1.Text = "打印清点清单";
+            try
+            {
+                SqlConnection conn = config.connstr();//更新数据库用操作
+                conn.Open();
+                SqlCommand cmd = conn.CreateCommand();  //目录数
+                cmd.CommandText = "select count(*) from depot_counter,depot_center where depot_counter.商品名称=depot_center.商品名称";
+                int count = Convert.ToInt32(cmd.ExecuteScalar());
+                // Split into three print columns; the remainder goes to the first. Example: count 10
+                // gives countThird 3, countTwo (10-3)/2 = 3, countOne 10-3-3 = 4.
+                int countThird = count / 3;   //三栏定义
+                int countTwo = (count - countThird) / 2;
+                int countOne = count - countTwo - countThird;
+                // The three columns are filled top to bottom in display order: column one takes the
+                // first countOne names, which are then deleted from #tcgm so the next TOP picks up
+                // where it stopped. Deletion is by name, so rows sharing a name leave the column
+                // together.
+                String sqlcolum = "select id=IDENTITY(int,1,1),* into #tcgm from (select top " + count + " depot_counter.商品名称 from depot_counter,depot_center where depot_counter.商品名称=depot_center.商品名称 order by depot_counter.商品编号)s;";
+                String sql = "select id=IDENTITY(int,1,1),* into #tcgone from (select top " + countOne + " 商品名称 from #tcgm)cone;";
+                String sqlOne = "delete from #tcgm where 商品名称 in (select 商品名称 from #tcgone);";
+                String sql2 = "select id=IDENTITY(int,1,1),* into #tcgtow from (select top " + countTwo + " 商品名称 from #tcgm)ctow;";
+                String sqlTwo = "delete from #tcgm where 商品名称 in (select 商品名称 from #tcgtow);";
+                String sq3 = "select id=IDENTITY(int,1,1),* into #tcgthree from (select top " + countThird + " 商品名称 from #tcgm)cthree;";
+                // Each temp table restarts its id at 1, so joining on id lines up the nth name of each
+                // column on one printed row; the first column is the longest, so the extra rows hold
+                // blanks in the others.
+                String sqlq = "select #tcgone.商品名称,#tcgtow.商品名称 as 商品名称2,#tcgthree.商品名称 as 商品名称3 from #tcgone " +
+                " full join #tcgtow " +
+                " on #tcgone.id=#tcgtow.id full join #tcgthree on #tcgone.id=#tcgtow.id and #tcgone.id=#tcgthree.id;";
+                String sqldrop = "drop table #tcgm; drop table #tcgone;drop table #tcgtow; drop table #tcgthree;";
+                String sqlFull = sqlcolum + sql + sqlOne + sql2 + sqlTwo + sq3 + sqlq + sqldrop;
+                cmd.CommandText = sqlFull;
+                // The whole batch runs on one connection so the temp tables exist across all
+                // statements; the adapter fills from the last SELECT.
+                DataSet ds = new DataSet();//获得数据集
+                SqlDataAdapter da = new SqlDataAdapter(sqlFull, conn);
+                da.Fill(ds, "dtcheck");//默认第一个参数表名
+                conn.Close();
+                String address = System.Environment.CurrentDirectory + "\\goodsReport\\countcheckReport.rpt";
+                CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
+                rpt.Load(address);
+                rpt.SetDataSource(ds);
+                // The blanks in the title are left for the cashier to fill in by hand on the sheet.
+                rpt.ParameterFields["Title"].CurrentValues.AddValue(config.configinfo.cpName + " " + DateTime.Now.Year.ToString() + "年   月   日   班   (     ~     ) 点货清单  收银员签名:________");
+                rpt.PrintOptions.PrinterName = config.printerName("A4");//传打印机名称
+                rpt.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.PaperA4;
+                rpt.PrintOptions.PaperOrientation = CrystalDecisions.Shared.PaperOrientation.DefaultPaperOrientation;
+                // Prints one copy of pages 1 to 10 only.
+                rpt.PrintToPrinter(1, false, 1, 10);
+            }
+            finally
+            {
+                btnprint1.Enabled = true;
+                btnprint1.Text = "打印清点清单";
+            }
         }
 
 

@@ -77,51 +77,53 @@ namespace 商品管理软件
             string sqltxt2 = "select 售货人,销售收入,成本,上交金额,开始日期,交班日期 from sell_statistic " +
                 "where 售货人=@售货人 and (交班日期 between @开始日期 and @结束日期) order by 结束日期";
             
-            SqlConnection cn=config.connstr();
-            cn.Open();
-            SqlCommand cm = cn.CreateCommand();
-            // The seller parameter is added even when the unfiltered query does not use it; SQL
-            // Server ignores unused parameters.
-            cm.Parameters.Add(new SqlParameter("@售货人", SqlDbType.NVarChar, 50));
-            cm.Parameters["@售货人"].Value = user;
-            cm.Parameters.Add(new SqlParameter("@开始日期", SqlDbType.DateTime,8));
-            cm.Parameters["@开始日期"].Value = dstr;
-            cm.Parameters.Add(new SqlParameter("@结束日期", SqlDbType.DateTime,8));
-            cm.Parameters["@结束日期"].Value = dend;
+            using (SqlConnection cn=config.connstr())
+            {
+                cn.Open();
+                SqlCommand cm = cn.CreateCommand();
+                // The seller parameter is added even when the unfiltered query does not use it; SQL
+                // Server ignores unused parameters.
+                cm.Parameters.Add(new SqlParameter("@售货人", SqlDbType.NVarChar, 50));
+                cm.Parameters["@售货人"].Value = user;
+                cm.Parameters.Add(new SqlParameter("@开始日期", SqlDbType.DateTime,8));
+                cm.Parameters["@开始日期"].Value = dstr;
+                cm.Parameters.Add(new SqlParameter("@结束日期", SqlDbType.DateTime,8));
+                cm.Parameters["@结束日期"].Value = dend;
 
-            // "所有人" or an empty box means no seller filter; any other text, typed or picked,
-            // filters by exact seller name.
-            if (!string.IsNullOrEmpty(cbxUser1.Text) && cbxUser1.Text != "所有人")
-            {
-                cm.CommandText = sqltxt2;
-            }
-            else
-            {
-                cm.CommandText = sqltxt;
-            }
+                // "所有人" or an empty box means no seller filter; any other text, typed or picked,
+                // filters by exact seller name.
+                if (!string.IsNullOrEmpty(cbxUser1.Text) && cbxUser1.Text != "所有人")
+                {
+                    cm.CommandText = sqltxt2;
+                }
+                else
+                {
+                    cm.CommandText = sqltxt;
+                }
             
-            SqlDataReader dr = cm.ExecuteReader();
-            while (dr.Read())
-            {
-                string s1 = dr["销售收入"].ToString();
-                string s2=dr["成本"].ToString();
-                string s3 = (Convert.ToDouble(s1) - Convert.ToDouble(s2)).ToString();
+                SqlDataReader dr = cm.ExecuteReader();
+                while (dr.Read())
+                {
+                    string s1 = dr["销售收入"].ToString();
+                    string s2=dr["成本"].ToString();
+                    string s3 = (Convert.ToDouble(s1) - Convert.ToDouble(s2)).ToString();
 
-                ListViewItem lvi = new ListViewItem();
-                lvi.SubItems.Clear();
-                // Column order matters: the shift menus read seller from index 1, start from index
-                // 5 and handover time from index 6.
-                lvi.SubItems[0].Text = dr["交班日期"].ToString();
-                lvi.SubItems.Add(dr["售货人"].ToString());
-                lvi.SubItems.Add(config.cvToptwo(s1));
-                lvi.SubItems.Add(config.cvToptwo(s3));
-                lvi.SubItems.Add(config.cvToptwo(dr["上交金额"].ToString()));
-                lvi.SubItems.Add(dr["开始日期"].ToString());
-                lvi.SubItems.Add(dr["交班日期"].ToString());
-                listView1.Items.Add(lvi);
+                    ListViewItem lvi = new ListViewItem();
+                    lvi.SubItems.Clear();
+                    // Column order matters: the shift menus read seller from index 1, start from index
+                    // 5 and handover time from index 6.
+                    lvi.SubItems[0].Text = dr["交班日期"].ToString();
+                    lvi.SubItems.Add(dr["售货人"].ToString());
+                    lvi.SubItems.Add(config.cvToptwo(s1));
+                    lvi.SubItems.Add(config.cvToptwo(s3));
+                    lvi.SubItems.Add(config.cvToptwo(dr["上交金额"].ToString()));
+                    lvi.SubItems.Add(dr["开始日期"].ToString());
+                    lvi.SubItems.Add(dr["交班日期"].ToString());
+                    listView1.Items.Add(lvi);
+                }
+                dr.Close();
+                cn.Close();
             }
-            dr.Close();
-            cn.Close();
          }
         
         /// <summary>
@@ -269,24 +271,29 @@ namespace 商品管理软件
             if (listView1.SelectedItems.Count > 0)
             {
                 // The item is disabled and relabelled while printing runs on the UI thread, so it
-                // cannot be clicked again; it is restored only if printRepot returns without
-                // throwing.
+                // cannot be clicked again; it is restored when printing ends, also when it
+                // throws.
                 打印统计报表ToolStripMenuItem.Text = "正在打印请稍后......";
                 打印统计报表ToolStripMenuItem.Enabled = false;
 
-                int index_slect = 0;
-                index_slect = listView1.SelectedItems[0].Index;
+                try
+                {
+                    int index_slect = 0;
+                    index_slect = listView1.SelectedItems[0].Index;
 
-                string user = listView1.Items[index_slect].SubItems[1].Text;
-                string dstr = listView1.Items[index_slect].SubItems[5].Text;
-                string dend = listView1.Items[index_slect].SubItems[6].Text;
-                // The report is keyed by the same hash of seller, start and end, so it selects the
-                // same shift as the two list views.
-                string sign = config.GetMd5(user + "&" + dstr + "&" + dend);
-                config.printtoRepot(user, dstr, dend, sign);
-
-                打印统计报表ToolStripMenuItem.Enabled = true;
-                打印统计报表ToolStripMenuItem.Text = "打印统计报表";
+                    string user = listView1.Items[index_slect].SubItems[1].Text;
+                    string dstr = listView1.Items[index_slect].SubItems[5].Text;
+                    string dend = listView1.Items[index_slect].SubItems[6].Text;
+                    // The report is keyed by the same hash of seller, start and end, so it selects the
+                    // same shift as the two list views.
+                    string sign = config.GetMd5(user + "&" + dstr + "&" + dend);
+                    config.printtoRepot(user, dstr, dend, sign);
+                }
+                finally
+                {
+                    打印统计报表ToolStripMenuItem.Enabled = true;
+                    打印统计报表ToolStripMenuItem.Text = "打印统计报表";
+                }
             }
         }
     }

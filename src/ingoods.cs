@@ -454,60 +454,64 @@ namespace 商品管理软件
                 try
                 {
                     string strintime = System.DateTime.Now.ToString();
-                    foreach (ListViewItem item in lvwIngoods1.Items)
+                    // One connection and one transaction for the whole order. If an error occurs partway
+                    // through, no line is saved and the list is not cleared.
+                    using (System.Data.SqlClient.SqlConnection SqlConn = config.connstr())
                     {
-                        // Each line opens its own connection with no transaction. If an error
-                        // occurs partway through, the lines already inserted stay in stock_history
-                        // and the list is not cleared.
-                        System.Data.SqlClient.SqlConnection SqlConn = config.connstr();
                         SqlConn.Open();     //打开数据库
-                        System.Data.SqlClient.SqlCommand cmd = SqlConn.CreateCommand();
-                        cmd.CommandText = "insert into stock_history(商品名称,商品编号,进货价格,进货数量,赠送数量,进货单位,单位,总价,进货日期,进货人,供货商,备注,每箱数量,平均价格)" +
-                            " values(@商品名称,@商品编号,@进货价格,@进货数量,@赠送数量,@进货单位,@单位,@总价,@进货日期,@进货人,@供货商,@备注,@每箱数量,@平均价格)";
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@商品名称", System.Data.SqlDbType.NVarChar, 100));
-                        cmd.Parameters["@商品名称"].Value = item.SubItems[0].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@商品编号", System.Data.SqlDbType.NVarChar, 100));
-                        cmd.Parameters["@商品编号"].Value = item.SubItems[5].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货价格", System.Data.SqlDbType.Money, 8));
-                        cmd.Parameters["@进货价格"].Value = item.SubItems[7].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货数量", System.Data.SqlDbType.SmallInt, 2));
-                        // The purchase quantity is in base units, from index 2. Values are passed
-                        // as text and converted to the declared SqlDbType when the command runs.
-                        cmd.Parameters["@进货数量"].Value = item.SubItems[2].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@赠送数量", System.Data.SqlDbType.SmallInt, 2));
-                        cmd.Parameters["@赠送数量"].Value = item.SubItems[3].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货单位", System.Data.SqlDbType.NVarChar, 10));
-                        cmd.Parameters["@进货单位"].Value = item.SubItems[9].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@单位", System.Data.SqlDbType.NVarChar, 10));
-                        cmd.Parameters["@单位"].Value = item.SubItems[8].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@总价", System.Data.SqlDbType.Money, 8));
-                        cmd.Parameters["@总价"].Value = item.SubItems[4].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货日期", System.Data.SqlDbType.DateTime, 8));
-                        cmd.Parameters["@进货日期"].Value = strintime;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货人", System.Data.SqlDbType.NVarChar, 50));
-                        cmd.Parameters["@进货人"].Value = config.user.userName;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@供货商", System.Data.SqlDbType.NVarChar, 100));
-                        // The supplier is always written as "默认".
-                        cmd.Parameters["@供货商"].Value = "默认";
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@备注", System.Data.SqlDbType.NVarChar, 50));
-                        // The order number shown on screen is used as 备注 and links all lines of
-                        // this order.
-                        cmd.Parameters["@备注"].Value = tbxInunitnum1.Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@每箱数量", System.Data.SqlDbType.Int, 4));
-                        cmd.Parameters["@每箱数量"].Value = item.SubItems[6].Text;
-                        cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@平均价格", System.Data.SqlDbType.Money, 8));
-
-                        // A zero total gives an average price of 0. This also covers gift-only
-                        // lines, where the quantity is 0 and the division is skipped.
-                        if (Convert.ToDouble(item.SubItems[4].Text.Trim()) == 0)   //当总价为0时平均价格也为0
+                        System.Data.SqlClient.SqlTransaction tran = SqlConn.BeginTransaction();
+                        foreach (ListViewItem item in lvwIngoods1.Items)
                         {
-                            cmd.Parameters["@平均价格"].Value = 0;
+                            System.Data.SqlClient.SqlCommand cmd = SqlConn.CreateCommand();
+                            cmd.Transaction = tran;
+                            cmd.CommandText = "insert into stock_history(商品名称,商品编号,进货价格,进货数量,赠送数量,进货单位,单位,总价,进货日期,进货人,供货商,备注,每箱数量,平均价格)" +
+                                " values(@商品名称,@商品编号,@进货价格,@进货数量,@赠送数量,@进货单位,@单位,@总价,@进货日期,@进货人,@供货商,@备注,@每箱数量,@平均价格)";
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@商品名称", System.Data.SqlDbType.NVarChar, 100));
+                            cmd.Parameters["@商品名称"].Value = item.SubItems[0].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@商品编号", System.Data.SqlDbType.NVarChar, 100));
+                            cmd.Parameters["@商品编号"].Value = item.SubItems[5].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货价格", System.Data.SqlDbType.Money, 8));
+                            cmd.Parameters["@进货价格"].Value = item.SubItems[7].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货数量", System.Data.SqlDbType.SmallInt, 2));
+                            // The purchase quantity is in base units, from index 2. Values are passed
+                            // as text and converted to the declared SqlDbType when the command runs.
+                            cmd.Parameters["@进货数量"].Value = item.SubItems[2].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@赠送数量", System.Data.SqlDbType.SmallInt, 2));
+                            cmd.Parameters["@赠送数量"].Value = item.SubItems[3].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货单位", System.Data.SqlDbType.NVarChar, 10));
+                            cmd.Parameters["@进货单位"].Value = item.SubItems[9].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@单位", System.Data.SqlDbType.NVarChar, 10));
+                            cmd.Parameters["@单位"].Value = item.SubItems[8].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@总价", System.Data.SqlDbType.Money, 8));
+                            cmd.Parameters["@总价"].Value = item.SubItems[4].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货日期", System.Data.SqlDbType.DateTime, 8));
+                            cmd.Parameters["@进货日期"].Value = strintime;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@进货人", System.Data.SqlDbType.NVarChar, 50));
+                            cmd.Parameters["@进货人"].Value = config.user.userName;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@供货商", System.Data.SqlDbType.NVarChar, 100));
+                            // The supplier is always written as "默认".
+                            cmd.Parameters["@供货商"].Value = "默认";
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@备注", System.Data.SqlDbType.NVarChar, 50));
+                            // The order number shown on screen is used as 备注 and links all lines of
+                            // this order.
+                            cmd.Parameters["@备注"].Value = tbxInunitnum1.Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@每箱数量", System.Data.SqlDbType.Int, 4));
+                            cmd.Parameters["@每箱数量"].Value = item.SubItems[6].Text;
+                            cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@平均价格", System.Data.SqlDbType.Money, 8));
+
+                            // A zero total gives an average price of 0. This also covers gift-only
+                            // lines, where the quantity is 0 and the division is skipped.
+                            if (Convert.ToDouble(item.SubItems[4].Text.Trim()) == 0)   //当总价为0时平均价格也为0
+                            {
+                                cmd.Parameters["@平均价格"].Value = 0;
+                            }
+                            else
+                                cmd.Parameters["@平均价格"].Value = (Convert.ToDouble(item.SubItems[4].Text.Trim()) / Convert.ToDouble(item.SubItems[2].Text.Trim())).ToString();
+
+
+                            cmd.ExecuteNonQuery();
                         }
-                        else
-                            cmd.Parameters["@平均价格"].Value = (Convert.ToDouble(item.SubItems[4].Text.Trim()) / Convert.ToDouble(item.SubItems[2].Text.Trim())).ToString();
-
-
-                        cmd.ExecuteNonQuery();
+                        tran.Commit();
                     }
                     this.lvwIngoods1.Items.Clear();
                     // The order number is refreshed so the next order gets the following number.
@@ -610,25 +614,30 @@ namespace 商品管理软件
                 item = lvnocheck1.SelectedItems[0].Index;
                 string ss = lvnocheck1.Items[item].SubItems[0].Text.ToString();
 
-                System.Data.SqlClient.SqlConnection SqlConn = config.connstr();
-                SqlConn.Open();     //打开数据库
-                System.Data.SqlClient.SqlCommand cmd = SqlConn.CreateCommand();
+                using (System.Data.SqlClient.SqlConnection SqlConn = config.connstr())
+                {
+                    SqlConn.Open();     //打开数据库
+                    System.Data.SqlClient.SqlTransaction tran = SqlConn.BeginTransaction();  //库存和审批人一起更新或一起取消
+                    System.Data.SqlClient.SqlCommand cmd = SqlConn.CreateCommand();
+                    cmd.Transaction = tran;
 
-                // Adds the purchased plus gift quantity of each line to warehouse stock, matching
-                // products by name. This runs before the approver is set, because only rows with a
-                // null 审批人 are listed as pending.
-                cmd.CommandText = "update depot_center set depot_center.库存数量=depot_center.库存数量+stock_history.进货数量+stock_history.赠送数量 " +
-                                  "from stock_history,depot_center where stock_history.备注=@单号 and stock_history.商品名称=depot_center.商品名称";
-                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@单号", ss));
-                cmd.ExecuteNonQuery();
-                // The same command is reused, so @单号 stays attached but the new text does not
-                // reference it.
-                cmd.CommandText = "update stock_history set 审批人=@审批人 where 备注=@备注";
-                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@审批人", config.user.userName));
-                cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@备注", ss));
-                cmd.ExecuteNonQuery();
+                    // Adds the purchased plus gift quantity of each line to warehouse stock, matching
+                    // products by name. This runs before the approver is set, because only rows with a
+                    // null 审批人 are listed as pending.
+                    cmd.CommandText = "update depot_center set depot_center.库存数量=depot_center.库存数量+stock_history.进货数量+stock_history.赠送数量 " +
+                                      "from stock_history,depot_center where stock_history.备注=@单号 and stock_history.商品名称=depot_center.商品名称";
+                    cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@单号", ss));
+                    cmd.ExecuteNonQuery();
+                    // The same command is reused, so @单号 stays attached but the new text does not
+                    // reference it.
+                    cmd.CommandText = "update stock_history set 审批人=@审批人 where 备注=@备注";
+                    cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@审批人", config.user.userName));
+                    cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@备注", ss));
+                    cmd.ExecuteNonQuery();
+                    tran.Commit();
 
-                SqlConn.Close();//关闭数据库
+                    SqlConn.Close();//关闭数据库
+                }
                 MessageBox.Show("商品入库成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch

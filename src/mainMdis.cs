@@ -480,14 +480,16 @@ namespace 商品管理软件
                     // The database name is concatenated into the SQL because BACKUP cannot take it
                     // as a parameter; only the file path is passed as a parameter.
                     string cmd = "BACKUP DATABASE " + dbname + " TO Disk=@bkpath";
-                    SqlConnection Conn = config.connstr();
-                    Conn.Open();
-                    SqlCommand MyCommand = new SqlCommand(cmd, Conn);
-                    // The path is resolved by the SQL Server process, so the BackupFile folder
-                    // must exist and be writable on the server's machine.
-                    MyCommand.Parameters.Add(new SqlParameter("@bkpath", path + "\\" + bkName + ".bak"));
-                    MyCommand.ExecuteNonQuery();
-                    Conn.Close();
+                    using (SqlConnection Conn = config.connstr())
+                    {
+                        Conn.Open();
+                        SqlCommand MyCommand = new SqlCommand(cmd, Conn);
+                        // The path is resolved by the SQL Server process, so the BackupFile folder
+                        // must exist and be writable on the server's machine.
+                        MyCommand.Parameters.Add(new SqlParameter("@bkpath", path + "\\" + bkName + ".bak"));
+                        MyCommand.ExecuteNonQuery();
+                        Conn.Close();
+                    }
                     // Answering No here cancels the close so the program keeps running after a
                     // successful backup.
                     b1 = MessageBox.Show("备份成功,是否退出程序", "提示", MessageBoxButtons.YesNo,MessageBoxIcon.Information) == DialogResult.No;

@@ -115,6 +115,7 @@ namespace 商品管理软件
             cmd.CommandText = "select count(1) from stock_cancel,depot_center where stock_cancel.备注=@备注 and stock_cancel.商品名称=depot_center.商品名称 and stock_cancel.退货数量>depot_center.库存数量";
             cmd.Parameters.Add(new SqlParameter("@备注", outunitnum));
             int i = (int)cmd.ExecuteScalar();
+            conn.Close();
             if (i > 0)
             {
                 return true;
@@ -431,50 +432,56 @@ namespace 商品管理软件
                 try
                 {
                     string indatetimes = System.DateTime.Now.ToString();
-                    foreach (ListViewItem item in lvwoutgoods1.Items)
+                    using (SqlConnection conn = config.connstr())
                     {
-                        //退货操作
-                        SqlConnection conn = config.connstr();
                         conn.Open();
-                        SqlCommand cmd = conn.CreateCommand();
-                        cmd.CommandText = "insert into stock_cancel(商品名称,商品编号,退货价格,退货数量,单位,进货单位,每箱数量,总价,退货日期,退货人,退货原因,备注) values(@商品名称,@商品编号,@退货价格,@退货数量,@单位,@进货单位,@每箱数量,@总价,@退货日期,@退货人,@退货原因,@备注)";
-                        cmd.Parameters.Add(new SqlParameter("@商品名称", SqlDbType.NVarChar, 100));
-                        cmd.Parameters["@商品名称"].Value = item.SubItems[0].Text;
-                        cmd.Parameters.Add(new SqlParameter("@商品编号", SqlDbType.NVarChar, 100));
-                        cmd.Parameters["@商品编号"].Value = item.SubItems[1].Text;
-                        cmd.Parameters.Add(new SqlParameter("@退货价格", SqlDbType.Money, 8));
-                        // Values come from slip columns in the order btnAdd1_Click builds them: 0
-                        // name, 1 code, 2 quantity, 3 unit price, 4 total, 5 reason, 6 unit, 7
-                        // purchase unit, 8 per-box count. The two lists must stay in step.
-                        cmd.Parameters["@退货价格"].Value = item.SubItems[3].Text;
-                        cmd.Parameters.Add(new SqlParameter("@退货数量", SqlDbType.SmallInt, 2));
-                        cmd.Parameters["@退货数量"].Value = item.SubItems[2].Text;
-                        cmd.Parameters.Add(new SqlParameter("@总价", SqlDbType.Money, 8));
-                        cmd.Parameters["@总价"].Value = item.SubItems[4].Text;
-                        cmd.Parameters.Add(new SqlParameter("@退货日期", SqlDbType.DateTime, 8));
-                        cmd.Parameters["@退货日期"].Value = indatetimes;
-                        cmd.Parameters.Add(new SqlParameter("@退货人", SqlDbType.NVarChar, 50));
-                        cmd.Parameters["@退货人"].Value = config.user.userName;
-                        cmd.Parameters.Add(new SqlParameter("@退货原因", SqlDbType.NVarChar, 200));
-                        cmd.Parameters["@退货原因"].Value = item.SubItems[5].Text;
-                        cmd.Parameters.Add(new SqlParameter("@单位", SqlDbType.NVarChar, 10));
-                        cmd.Parameters["@单位"].Value = item.SubItems[6].Text;
-                        cmd.Parameters.Add(new SqlParameter("@进货单位", SqlDbType.NVarChar, 10));
-                        cmd.Parameters["@进货单位"].Value = item.SubItems[7].Text;
-                        cmd.Parameters.Add(new SqlParameter("@每箱数量", SqlDbType.Int, 4));
-                        cmd.Parameters["@每箱数量"].Value = item.SubItems[8].Text;
-                        cmd.Parameters.Add(new SqlParameter("@备注", SqlDbType.NVarChar, 200));
-                        cmd.Parameters["@备注"].Value = tbxoutunitnum1.Text;
-                        cmd.ExecuteNonQuery();
+                        SqlTransaction tran = conn.BeginTransaction();//整张退货单一起保存或一起取消
+                        foreach (ListViewItem item in lvwoutgoods1.Items)
+                        {
+                            //退货操作
+                            SqlCommand cmd = conn.CreateCommand();
+                            cmd.Transaction = tran;
+                            cmd.CommandText = "insert into stock_cancel(商品名称,商品编号,退货价格,退货数量,单位,进货单位,每箱数量,总价,退货日期,退货人,退货原因,备注) values(@商品名称,@商品编号,@退货价格,@退货数量,@单位,@进货单位,@每箱数量,@总价,@退货日期,@退货人,@退货原因,@备注)";
+                            cmd.Parameters.Add(new SqlParameter("@商品名称", SqlDbType.NVarChar, 100));
+                            cmd.Parameters["@商品名称"].Value = item.SubItems[0].Text;
+                            cmd.Parameters.Add(new SqlParameter("@商品编号", SqlDbType.NVarChar, 100));
+                            cmd.Parameters["@商品编号"].Value = item.SubItems[1].Text;
+                            cmd.Parameters.Add(new SqlParameter("@退货价格", SqlDbType.Money, 8));
+                            // Values come from slip columns in the order btnAdd1_Click builds them: 0
+                            // name, 1 code, 2 quantity, 3 unit price, 4 total, 5 reason, 6 unit, 7
+                            // purchase unit, 8 per-box count. The two lists must stay in step.
+                            cmd.Parameters["@退货价格"].Value = item.SubItems[3].Text;
+                            cmd.Parameters.Add(new SqlParameter("@退货数量", SqlDbType.SmallInt, 2));
+                            cmd.Parameters["@退货数量"].Value = item.SubItems[2].Text;
+                            cmd.Parameters.Add(new SqlParameter("@总价", SqlDbType.Money, 8));
+                            cmd.Parameters["@总价"].Value = item.SubItems[4].Text;
+                            cmd.Parameters.Add(new SqlParameter("@退货日期", SqlDbType.DateTime, 8));
+                            cmd.Parameters["@退货日期"].Value = indatetimes;
+                            cmd.Parameters.Add(new SqlParameter("@退货人", SqlDbType.NVarChar, 50));
+                            cmd.Parameters["@退货人"].Value = config.user.userName;
+                            cmd.Parameters.Add(new SqlParameter("@退货原因", SqlDbType.NVarChar, 200));
+                            cmd.Parameters["@退货原因"].Value = item.SubItems[5].Text;
+                            cmd.Parameters.Add(new SqlParameter("@单位", SqlDbType.NVarChar, 10));
+                            cmd.Parameters["@单位"].Value = item.SubItems[6].Text;
+                            cmd.Parameters.Add(new SqlParameter("@进货单位", SqlDbType.NVarChar, 10));
+                            cmd.Parameters["@进货单位"].Value = item.SubItems[7].Text;
+                            cmd.Parameters.Add(new SqlParameter("@每箱数量", SqlDbType.Int, 4));
+                            cmd.Parameters["@每箱数量"].Value = item.SubItems[8].Text;
+                            cmd.Parameters.Add(new SqlParameter("@备注", SqlDbType.NVarChar, 200));
+                            cmd.Parameters["@备注"].Value = tbxoutunitnum1.Text;
+                            cmd.ExecuteNonQuery();
+                        }
+                        tran.Commit();
                     }
                     MessageBox.Show("数据添加成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch
                 {
                     MessageBox.Show("数据添加出错", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
-                // The slip list is cleared and the number re-read whether or not the insert
-                // failed, so the next slip always takes a fresh number.
+                // After a saved slip the list is cleared and the number re-read, so the next slip
+                // takes a fresh number; a failed slip stores no row and stays in the list.
                 lvwoutgoods1.Items.Clear();
                 ReadOutunitnum();
                 ReadNochecknum();
@@ -563,18 +570,23 @@ namespace 商品管理软件
                 //同一退货单中退货数量不允许大于库存数量
                 if (!Iscancelbigcenter(rn))
                 {
-                    SqlConnection conn = config.connstr();
-                    conn.Open();
-                    SqlCommand cmd = conn.CreateCommand();
-                    //当前库存数量要更新               
-                    cmd.CommandText = "update depot_center set depot_center.库存数量=depot_center.库存数量 - stock_cancel.退货数量 from stock_cancel,depot_center where stock_cancel.备注=@备注 and stock_cancel.商品名称=depot_center.商品名称";
-                    cmd.Parameters.Add(new SqlParameter("@备注", rn));
-                    cmd.ExecuteNonQuery();
-                    //审批退货操作
-                    cmd.CommandText = "update stock_cancel set 审批人=@审批人 where 备注=@备注";
-                    cmd.Parameters.Add(new SqlParameter("@审批人", config.user.userName));
-                    cmd.ExecuteNonQuery();
-                    conn.Close();
+                    using (SqlConnection conn = config.connstr())
+                    {
+                        conn.Open();
+                        SqlTransaction tran = conn.BeginTransaction();//库存和审批人一起更新或一起取消
+                        SqlCommand cmd = conn.CreateCommand();
+                        cmd.Transaction = tran;
+                        //当前库存数量要更新               
+                        cmd.CommandText = "update depot_center set depot_center.库存数量=depot_center.库存数量 - stock_cancel.退货数量 from stock_cancel,depot_center where stock_cancel.备注=@备注 and stock_cancel.商品名称=depot_center.商品名称";
+                        cmd.Parameters.Add(new SqlParameter("@备注", rn));
+                        cmd.ExecuteNonQuery();
+                        //审批退货操作
+                        cmd.CommandText = "update stock_cancel set 审批人=@审批人 where 备注=@备注";
+                        cmd.Parameters.Add(new SqlParameter("@审批人", config.user.userName));
+                        cmd.ExecuteNonQuery();
+                        tran.Commit();
+                        conn.Close();
+                    }
                     lvwoutgoods1.Items.Clear();
                     lvnocheck1.Items.Clear();
                     ReadNochecknum();
@@ -645,10 +657,12 @@ namespace 商品管理软件
                 lvwMCenter1.ListViewItemSorter = new ListViewItemComparer(e.Column, lvwMCenter1.Sorting, false);
         }
 
+        private bool syncing;
+
         /// <summary>
-        /// Unit price and total update each other: each handler writes the other box, so one edit
-        /// runs through both. The chain stops once a write leaves the text unchanged. Parse errors
-        /// during typing are swallowed.
+        /// Unit price and total update each other: an edit in one box rewrites the other, and
+        /// syncing keeps that write from rewriting the box being typed in. Parse errors during
+        /// typing are swallowed.
         /// </summary>
         private void tbxOutnum1_TextChanged(object sender, EventArgs e)
         {
@@ -669,14 +683,16 @@ namespace 商品管理软件
         private void tbxOsp1_TextChanged(object sender, EventArgs e)
         {
             // A zero quantity is skipped here so that tbxOap1_TextChanged never divides by it.
-            if (!(string.IsNullOrEmpty(tbxOutnum1.Text.Trim())|| string.IsNullOrEmpty(tbxOap1.Text.Trim()))&&Convert.ToInt32(tbxOutnum1.Text.Trim())!=0)
+            if (!syncing && !(string.IsNullOrEmpty(tbxOutnum1.Text.Trim())|| string.IsNullOrEmpty(tbxOap1.Text.Trim()))&&Convert.ToInt32(tbxOutnum1.Text.Trim())!=0)
             {
                 try
                 {
                     double num = Convert.ToDouble(tbxOutnum1.Text.Trim());
 
                     double ysp = Convert.ToDouble(tbxOsp1.Text.Trim());
+                    syncing = true;
                     tbxOap1.Text = config.cvToptwo((num * ysp).ToString());
+                    syncing = false;
 
                 }
                 catch { }
@@ -685,7 +701,7 @@ namespace 商品管理软件
 
         private void tbxOap1_TextChanged(object sender, EventArgs e)
         {
-            if (!(string.IsNullOrEmpty(tbxOutnum1.Text.Trim()) || string.IsNullOrEmpty(tbxOsp1.Text.Trim())) && Convert.ToInt32(tbxOutnum1.Text.Trim()) != 0)
+            if (!syncing && !(string.IsNullOrEmpty(tbxOutnum1.Text.Trim()) || string.IsNullOrEmpty(tbxOsp1.Text.Trim())) && Convert.ToInt32(tbxOutnum1.Text.Trim()) != 0)
             {
                 try
                 {
@@ -694,7 +710,9 @@ namespace 商品管理软件
                     double num = Convert.ToDouble(tbxOutnum1.Text.Trim());
                     // Derives the unit price from the total, for example 42 / 12 = 3.50 after
                     // cvToptwo.
+                    syncing = true;
                     tbxOsp1.Text = config.cvToptwo((oap / num).ToString());
+                    syncing = false;
 
                 }
                 catch { }

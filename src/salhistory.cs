@@ -40,31 +40,33 @@ namespace 商品管理软件
             // would show as two rows. BETWEEN includes both picked moments.
             string sql = "select 单据编号,售货人 from (select * from sell_history where 销售日期 between @开始时间 and @结束时间)ss group by 单据编号,售货人";
 
-            SqlConnection conn = config.connstr();
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();
-            cmd.Parameters.Add(new SqlParameter("@开始时间", System.Data.SqlDbType.DateTime, 8));
-            cmd.Parameters["@开始时间"].Value = ts1;
-            cmd.Parameters.Add(new SqlParameter("@结束时间", System.Data.SqlDbType.DateTime, 8));
-            cmd.Parameters["@结束时间"].Value = te1;
-            cmd.CommandText = sql;
-
-            SqlDataReader rd = cmd.ExecuteReader();
-            //循环读取加载表格
-            while (rd.Read())
+            using (SqlConnection conn = config.connstr())
             {
-                ListViewItem list = new ListViewItem();//视图列表条目
-                list.SubItems.Clear();
+                conn.Open();
+                SqlCommand cmd = conn.CreateCommand();
+                cmd.Parameters.Add(new SqlParameter("@开始时间", System.Data.SqlDbType.DateTime, 8));
+                cmd.Parameters["@开始时间"].Value = ts1;
+                cmd.Parameters.Add(new SqlParameter("@结束时间", System.Data.SqlDbType.DateTime, 8));
+                cmd.Parameters["@结束时间"].Value = te1;
+                cmd.CommandText = sql;
 
-                // SubItems[0] is the item's own text, so the slip number fills the first column
-                // and the menu handlers read it back from there.
-                list.SubItems[0].Text = rd["单据编号"].ToString();
-                list.SubItems.Add(rd["售货人"].ToString());
+                SqlDataReader rd = cmd.ExecuteReader();
+                //循环读取加载表格
+                while (rd.Read())
+                {
+                    ListViewItem list = new ListViewItem();//视图列表条目
+                    list.SubItems.Clear();
 
-                listView1.Items.Add(list);
+                    // SubItems[0] is the item's own text, so the slip number fills the first column
+                    // and the menu handlers read it back from there.
+                    list.SubItems[0].Text = rd["单据编号"].ToString();
+                    list.SubItems.Add(rd["售货人"].ToString());
+
+                    listView1.Items.Add(list);
+                }
+                rd.Close();
+                conn.Close();
             }
-            rd.Close();
-            conn.Close();
 
         }
         //打印销售单
@@ -74,17 +76,23 @@ namespace 商品管理软件
             if (listView1.SelectedItems.Count > 0)
             {
                 // Disabled while the report prints so the slip is not sent twice; both text and
-                // state are restored afterwards.
+                // state are restored afterwards, also when printing throws.
                 打印销售单ToolStripMenuItem.Text = "正在打印请稍后......";
                 打印销售单ToolStripMenuItem.Enabled = false;
 
-                int icount = 0;
-                icount = listView1.SelectedItems[0].Index;
-                string dno = listView1.Items[icount].SubItems[0].Text;
+                try
+                {
+                    int icount = 0;
+                    icount = listView1.SelectedItems[0].Index;
+                    string dno = listView1.Items[icount].SubItems[0].Text;
 
-                config.printsalRepot(dno);
-                打印销售单ToolStripMenuItem.Enabled = true;
-                打印销售单ToolStripMenuItem.Text = "打印销售单";
+                    config.printsalRepot(dno);
+                }
+                finally
+                {
+                    打印销售单ToolStripMenuItem.Enabled = true;
+                    打印销售单ToolStripMenuItem.Text = "打印销售单";
+                }
             }
         }
         //销售流水
@@ -113,28 +121,30 @@ namespace 商品管理软件
                 listView2.Columns.Add("合计(元)", 80, HorizontalAlignment.Left);
                 listView2.Visible = true;
                 //键入SQL
-                SqlConnection conn = config.connstr();
-                conn.Open();
-                SqlCommand cmd = conn.CreateCommand();
-                // Loads every line of the chosen slip, whatever date range was searched.
-                cmd.CommandText = "select 商品名称,销售价格,数量,总价 from sell_history where 单据编号=@单据编号";
-                cmd.Parameters.AddWithValue("@单据编号", danhao);
-                SqlDataReader rd = cmd.ExecuteReader();
-                //循环读取加载表格
-                while (rd.Read())
+                using (SqlConnection conn = config.connstr())
                 {
-                    ListViewItem list = new ListViewItem();//视图列表条目
-                    list.SubItems.Clear();
+                    conn.Open();
+                    SqlCommand cmd = conn.CreateCommand();
+                    // Loads every line of the chosen slip, whatever date range was searched.
+                    cmd.CommandText = "select 商品名称,销售价格,数量,总价 from sell_history where 单据编号=@单据编号";
+                    cmd.Parameters.AddWithValue("@单据编号", danhao);
+                    SqlDataReader rd = cmd.ExecuteReader();
+                    //循环读取加载表格
+                    while (rd.Read())
+                    {
+                        ListViewItem list = new ListViewItem();//视图列表条目
+                        list.SubItems.Clear();
 
-                    list.SubItems[0].Text = rd["商品名称"].ToString();
-                    list.SubItems.Add(config.cvToptwo(rd["销售价格"].ToString()));
-                    list.SubItems.Add(rd["数量"].ToString());
-                    list.SubItems.Add(config.cvToptwo(rd["总价"].ToString()));
+                        list.SubItems[0].Text = rd["商品名称"].ToString();
+                        list.SubItems.Add(config.cvToptwo(rd["销售价格"].ToString()));
+                        list.SubItems.Add(rd["数量"].ToString());
+                        list.SubItems.Add(config.cvToptwo(rd["总价"].ToString()));
 
-                    listView2.Items.Add(list);
+                        listView2.Items.Add(list);
+                    }
+                    rd.Close();
+                    conn.Close();
                 }
-                rd.Close();
-                conn.Close();
 
                 // Sums the displayed 合计 column before the total row is added, so that row is never
                 // counted; e.g. rows of 12.5 and 7.5 give 20.

@@ -43,33 +43,35 @@ namespace 商品管理软件
             lvwCount1.Columns.Add("合计(元)", 66, HorizontalAlignment.Left);
             lvwCount1.Visible = true;
 
-            SqlConnection conn = config.connstr();
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();
-            // Only rows whose 备注 is null count as this shift's sales; grouping by price as well as
-            // product splits a product sold at two prices into two rows.
-            cmd.CommandText = "select 商品编号,商品名称,销售价格,sum(数量) as 数量,sum(总价) as 总价 from sell_history where 备注 is null group by 商品编号,商品名称,销售价格";
-            SqlDataReader reader = cmd.ExecuteReader();
-            while (reader.Read())
+            using (SqlConnection conn = config.connstr())
             {
-                ListViewItem item = new ListViewItem();
-                // Clearing the sub-items and then setting index 0 relies on the list view keeping
-                // one empty first sub-item after Clear; the later Adds fill columns 1 onward in
-                // header order.
-                item.SubItems.Clear();
+                conn.Open();
+                SqlCommand cmd = conn.CreateCommand();
+                // Only rows whose 备注 is null count as this shift's sales; grouping by price as well as
+                // product splits a product sold at two prices into two rows.
+                cmd.CommandText = "select 商品编号,商品名称,销售价格,sum(数量) as 数量,sum(总价) as 总价 from sell_history where 备注 is null group by 商品编号,商品名称,销售价格";
+                SqlDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    ListViewItem item = new ListViewItem();
+                    // Clearing the sub-items and then setting index 0 relies on the list view keeping
+                    // one empty first sub-item after Clear; the later Adds fill columns 1 onward in
+                    // header order.
+                    item.SubItems.Clear();
 
-                item.SubItems[0].Text = reader["商品编号"].ToString();
-                item.SubItems.Add(reader["商品名称"].ToString());
-                item.SubItems.Add(reader["销售价格"].ToString());
-                // Quantity goes through the same two-decimal formatting as money, so fractional
-                // quantities display like prices.
-                item.SubItems.Add(config.cvToptwo(reader["数量"].ToString()));
-                item.SubItems.Add(config.cvToptwo(reader["总价"].ToString()));
+                    item.SubItems[0].Text = reader["商品编号"].ToString();
+                    item.SubItems.Add(reader["商品名称"].ToString());
+                    item.SubItems.Add(reader["销售价格"].ToString());
+                    // Quantity goes through the same two-decimal formatting as money, so fractional
+                    // quantities display like prices.
+                    item.SubItems.Add(config.cvToptwo(reader["数量"].ToString()));
+                    item.SubItems.Add(config.cvToptwo(reader["总价"].ToString()));
 
-                lvwCount1.Items.Add(item);
+                    lvwCount1.Items.Add(item);
+                }
+                reader.Close();
+                conn.Close();
             }
-            reader.Close();
-            conn.Close();
 
             //增加合计行
             double count = 0;
@@ -105,23 +107,25 @@ namespace 商品管理软件
             lvwCount1.Columns.Add("销售合计(元)", 100, HorizontalAlignment.Left);
             lvwCount1.Visible = true;
 
-            SqlConnection conn = config.connstr();
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();
-            cmd.CommandText = "select 商品分类,sum(总价) as 总价 from sell_history where 备注 is null group by 商品分类";
-            SqlDataReader reader = cmd.ExecuteReader();
-            while (reader.Read())
+            using (SqlConnection conn = config.connstr())
             {
-                ListViewItem item = new ListViewItem();
-                item.SubItems.Clear();
+                conn.Open();
+                SqlCommand cmd = conn.CreateCommand();
+                cmd.CommandText = "select 商品分类,sum(总价) as 总价 from sell_history where 备注 is null group by 商品分类";
+                SqlDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    ListViewItem item = new ListViewItem();
+                    item.SubItems.Clear();
 
-                item.SubItems[0].Text = reader["商品分类"].ToString();
-                item.SubItems.Add(config.cvToptwo(reader["总价"].ToString()));
+                    item.SubItems[0].Text = reader["商品分类"].ToString();
+                    item.SubItems.Add(config.cvToptwo(reader["总价"].ToString()));
 
-                lvwCount1.Items.Add(item);
+                    lvwCount1.Items.Add(item);
+                }
+                reader.Close();
+                conn.Close();
             }
-            reader.Close();
-            conn.Close();
 
             //增加合计行
             double count = 0;
@@ -155,28 +159,30 @@ namespace 商品管理软件
             lvwCount1.Columns.Add("合计(元)", 80, HorizontalAlignment.Left);
             lvwCount1.Visible = true;
 
-            SqlConnection conn = config.connstr();
-            conn.Open();
-            SqlCommand cmd = conn.CreateCommand();
-            // Ordering by id keeps the records in the sequence they were written, not by date
-            // text.
-            cmd.CommandText = "select 商品名称,销售日期,数量,销售价格,总价 from sell_history where 备注 is null order by id";
-            SqlDataReader reader = cmd.ExecuteReader();
-            while (reader.Read())
+            using (SqlConnection conn = config.connstr())
             {
-                ListViewItem item = new ListViewItem();
-                item.SubItems.Clear();
+                conn.Open();
+                SqlCommand cmd = conn.CreateCommand();
+                // Ordering by id keeps the records in the sequence they were written, not by date
+                // text.
+                cmd.CommandText = "select 商品名称,销售日期,数量,销售价格,总价 from sell_history where 备注 is null order by id";
+                SqlDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    ListViewItem item = new ListViewItem();
+                    item.SubItems.Clear();
 
-                item.SubItems[0].Text = reader["商品名称"].ToString();
-                item.SubItems.Add(reader["销售日期"].ToString());
-                item.SubItems.Add(reader["数量"].ToString());
-                item.SubItems.Add(config.cvToptwo(reader["销售价格"].ToString()));
-                item.SubItems.Add(config.cvToptwo(reader["总价"].ToString()));
+                    item.SubItems[0].Text = reader["商品名称"].ToString();
+                    item.SubItems.Add(reader["销售日期"].ToString());
+                    item.SubItems.Add(reader["数量"].ToString());
+                    item.SubItems.Add(config.cvToptwo(reader["销售价格"].ToString()));
+                    item.SubItems.Add(config.cvToptwo(reader["总价"].ToString()));
 
-                lvwCount1.Items.Add(item);
+                    lvwCount1.Items.Add(item);
+                }
+                reader.Close();
+                conn.Close();
             }
-            reader.Close();
-            conn.Close();
 
             //增加合计行
             double count = 0;

@@ -94,7 +94,7 @@ namespace 商品管理软件
             conn.Open();
             SqlCommand scd = conn.CreateCommand();
             scd.CommandText = "select count(1) from user_list where 用户名称=@用户名称";
-            scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text));
+            scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text.Trim()));
             int k = Convert.ToInt32(scd.ExecuteScalar());
             conn.Close();
             if (k==1)
@@ -119,27 +119,29 @@ namespace 商品管理软件
                 {
                     if (tbxUserPwd.Text == tbxUserPwd2.Text)
                     {
-                        SqlConnection conn = config.connstr();
-                        conn.Open();
-                        SqlCommand scd = conn.CreateCommand();
-                        scd.CommandText = "insert into user_list(用户名称,密码,用户组,备注) values(@用户名称,@密码,@用户组,@备注)";
-                        scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text.Trim()));
-                        scd.Parameters.Add(new SqlParameter("@密码", config.GetMd5(tbxUserPwd2.Text)));
-                        scd.Parameters.Add(new SqlParameter("@用户组", cbxUserGroup1.Text));
-                        scd.Parameters.Add(new SqlParameter("@备注", ""));
-                        int k = scd.ExecuteNonQuery();
-                        conn.Close();
-                        if (k > 0)
+                        using (SqlConnection conn = config.connstr())
                         {
-                            MessageBox.Show("用户添加成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            ReadUsername();
-                            tbxUsername1.Clear();
-                            tbxUserPwd.Clear();
-                            tbxUserPwd2.Clear();
-                        }
-                        else
-                        {
-                            MessageBox.Show("用户添加失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            conn.Open();
+                            SqlCommand scd = conn.CreateCommand();
+                            scd.CommandText = "insert into user_list(用户名称,密码,用户组,备注) values(@用户名称,@密码,@用户组,@备注)";
+                            scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text.Trim()));
+                            scd.Parameters.Add(new SqlParameter("@密码", config.GetMd5(tbxUserPwd2.Text)));
+                            scd.Parameters.Add(new SqlParameter("@用户组", cbxUserGroup1.Text));
+                            scd.Parameters.Add(new SqlParameter("@备注", ""));
+                            int k = scd.ExecuteNonQuery();
+                            conn.Close();
+                            if (k > 0)
+                            {
+                                MessageBox.Show("用户添加成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                ReadUsername();
+                                tbxUsername1.Clear();
+                                tbxUserPwd.Clear();
+                                tbxUserPwd2.Clear();
+                            }
+                            else
+                            {
+                                MessageBox.Show("用户添加失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
                         }
 
                     }
@@ -188,33 +190,35 @@ namespace 商品管理软件
                 {
                     if (tbxUserPwd.Text == tbxUserPwd2.Text)
                     {
-                        SqlConnection conn = config.connstr();
-                        conn.Open();
-                        SqlCommand scd = conn.CreateCommand();
-                        scd.CommandText = "update user_list set 密码=@密码,用户组=@用户组,备注=@备注 where 用户名称=@用户名称";
-                        scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text.Trim()));
-                        scd.Parameters.Add(new SqlParameter("@密码", config.GetMd5(tbxUserPwd2.Text)));
-                        if (tbxUsername1.Text.Trim() == "admin")
+                        using (SqlConnection conn = config.connstr())
                         {
-                            scd.Parameters.Add(new SqlParameter("@用户组","管理员"));
-                        }
-                        else
-                        {
-                            scd.Parameters.Add(new SqlParameter("@用户组", cbxUserGroup1.Text));
-                        }
-                        scd.Parameters.Add(new SqlParameter("@备注", ""));
-                        int k = scd.ExecuteNonQuery();
-                        conn.Close();
-                        if (k > 0)
-                        {
-                            MessageBox.Show("修改成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                            tbxUsername1.Clear();
-                            tbxUserPwd.Clear();
-                            tbxUserPwd2.Clear();
-                        }
-                        else
-                        {
-                            MessageBox.Show("修改失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            conn.Open();
+                            SqlCommand scd = conn.CreateCommand();
+                            scd.CommandText = "update user_list set 密码=@密码,用户组=@用户组,备注=@备注 where 用户名称=@用户名称";
+                            scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text.Trim()));
+                            scd.Parameters.Add(new SqlParameter("@密码", config.GetMd5(tbxUserPwd2.Text)));
+                            if (tbxUsername1.Text.Trim().Equals("admin", StringComparison.OrdinalIgnoreCase))
+                            {
+                                scd.Parameters.Add(new SqlParameter("@用户组","管理员"));
+                            }
+                            else
+                            {
+                                scd.Parameters.Add(new SqlParameter("@用户组", cbxUserGroup1.Text));
+                            }
+                            scd.Parameters.Add(new SqlParameter("@备注", ""));
+                            int k = scd.ExecuteNonQuery();
+                            conn.Close();
+                            if (k > 0)
+                            {
+                                MessageBox.Show("修改成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                tbxUsername1.Clear();
+                                tbxUserPwd.Clear();
+                                tbxUserPwd2.Clear();
+                            }
+                            else
+                            {
+                                MessageBox.Show("修改失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
                         }
 
                     }
@@ -241,29 +245,31 @@ namespace 商品管理软件
             {
                 if (!string.IsNullOrEmpty(tbxUsername1.Text))
                 {
-                    if (tbxUsername1.Text != "admin")
+                    if (!tbxUsername1.Text.Trim().Equals("admin", StringComparison.OrdinalIgnoreCase))
                     {
                         if (exitUserdata())
                         {
-                            SqlConnection conn = config.connstr();
-                            conn.Open();
-                            SqlCommand scd = conn.CreateCommand();
-                            scd.CommandText = "delete from user_list where 用户名称=@用户名称";
-                            scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text));
-                            int k = scd.ExecuteNonQuery();
-                            if (k > 0)
+                            using (SqlConnection conn = config.connstr())
                             {
-                                MessageBox.Show("删除成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                                ReadUsername();
-                                tbxUsername1.Clear();
-                                tbxUserPwd.Clear();
-                                tbxUserPwd2.Clear();
+                                conn.Open();
+                                SqlCommand scd = conn.CreateCommand();
+                                scd.CommandText = "delete from user_list where 用户名称=@用户名称";
+                                scd.Parameters.Add(new SqlParameter("@用户名称", tbxUsername1.Text.Trim()));
+                                int k = scd.ExecuteNonQuery();
+                                if (k > 0)
+                                {
+                                    MessageBox.Show("删除成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    ReadUsername();
+                                    tbxUsername1.Clear();
+                                    tbxUserPwd.Clear();
+                                    tbxUserPwd2.Clear();
+                                }
+                                else
+                                {
+                                    MessageBox.Show("删除失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                }
+                                conn.Close();
                             }
-                            else
-                            {
-                                MessageBox.Show("删除失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            }
-                            conn.Close();
                         }
                         else
                         {
@@ -336,21 +342,23 @@ namespace 商品管理软件
         {
             if (cbxUserGroup2.Text != "管理员")
             {
-                SqlConnection conn = config.connstr();
-                conn.Open();
-                SqlCommand scd = conn.CreateCommand();
-                scd.CommandText = "update user_class set 功能列表=@功能列表 where 组名称=@组名称";
-                scd.Parameters.Add(new SqlParameter("@功能列表", GetAllNodeText(trvGroup1.Nodes)));
-                scd.Parameters.Add(new SqlParameter("@组名称", cbxUserGroup2.Text));
-                int k = scd.ExecuteNonQuery();
-                conn.Close();
-                if (k > 0)
+                using (SqlConnection conn = config.connstr())
                 {
-                    MessageBox.Show("修改成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                }
-                else
-                {
-                    MessageBox.Show("修改失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    conn.Open();
+                    SqlCommand scd = conn.CreateCommand();
+                    scd.CommandText = "update user_class set 功能列表=@功能列表 where 组名称=@组名称";
+                    scd.Parameters.Add(new SqlParameter("@功能列表", GetAllNodeText(trvGroup1.Nodes)));
+                    scd.Parameters.Add(new SqlParameter("@组名称", cbxUserGroup2.Text));
+                    int k = scd.ExecuteNonQuery();
+                    conn.Close();
+                    if (k > 0)
+                    {
+                        MessageBox.Show("修改成功", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+                    else
+                    {
+                        MessageBox.Show("修改失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
             else

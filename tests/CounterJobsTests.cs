@@ -116,7 +116,7 @@ namespace 商品管理软件.Tests
             Click(f, "确定ToolStripMenuItem");
             Assert.That(Ui.Rows(Ui.Get<ListView>(f, "lvwIngoods1")), Is.EqualTo(new[] { "可乐\t4\t3.00\t个\t个\t1" }));
             Assert.That(Ui.Get<TextBox>(f, "tbxTotal1").Text, Is.EqualTo("12.00元"));
-            Click(f, "btnAdd1");
+            Db.OneConnection(() => Click(f, "btnAdd1"));
             Assert.That(Ui.Last, Is.EqualTo("成功申请提货"));
             StringAssert.StartsWith("可乐\t4\tcashier\t前台1\t", Ui.Rows(Ui.Get<ListView>(f, "lvnocheck1")).Single());
 
@@ -176,6 +176,23 @@ namespace 商品管理软件.Tests
         }
 
         [Test]
+        public void DepotInRequestWithAProductRenamedMeanwhileSavesNoItemAndKeepsTheList()
+        {
+            Ui.Login("cashier", "cashier");
+            DepotIn f = Ui.Open<DepotIn>();
+            Select(f, "lvwMCenter1", 0);
+            Ui.Call(f, "lvwMCenter1_DoubleClick");
+            Select(f, "lvwMCenter1", 1);
+            Ui.Call(f, "lvwMCenter1_DoubleClick");
+            Db.Exec("update depot_center set 商品名称='薯片2' where 商品名称='薯片'");
+            Db.Exec("update depot_counter set 商品名称='薯片2' where 商品名称='薯片'");
+            Click(f, "btnAdd1");
+            Assert.That(Ui.Last, Is.EqualTo("数据出错"));
+            Assert.That(Requests().Rows.Count, Is.EqualTo(0));
+            Assert.That(Ui.Get<ListView>(f, "lvwIngoods1").Items.Count + " " + Ui.Get<TextBox>(f, "tbxTotal1").Text, Is.EqualTo("2 96.00元"));
+        }
+
+        [Test]
         public void DepotInProposesFiveAWholeBoxOrNothing()
         {
             Db.Product("鸭脖", "零食", 2m, 1m, 24, 0, 12);
@@ -203,7 +220,7 @@ namespace 商品管理软件.Tests
             Assert.That(Ui.Get<TextBox>(f, "tbxRenum1").Text + " " + Ui.Get<TextBox>(f, "tbxTotalpri1").Text, Is.EqualTo("10 40.00"));
             Ui.Get<TextBox>(f, "tbxRenum1").Text = "4";
             Assert.That(Ui.Get<TextBox>(f, "tbxTotalpri1").Text, Is.EqualTo("16.00"));
-            Click(f, "btnApply1");
+            Db.OneConnection(() => Click(f, "btnApply1"));
             Assert.That(Ui.Last, Is.EqualTo("成功申请返仓"));
             StringAssert.StartsWith("薯片\t4\tadmin\t前台1\t", Ui.Rows(Ui.Get<ListView>(f, "lvnocheck1")).Single());
 
@@ -280,6 +297,32 @@ namespace 商品管理软件.Tests
             Assert.That((string)r["单据编号"], Does.Match(@"^\d{14}$"));
             Assert.That(Stock("depot_counter", "可乐") + "/" + Stock("depot_counter", "薯片"), Is.EqualTo("3/10"));
             Assert.That(Convert.ToInt32(dgv.Rows[0].Cells[5].Value), Is.EqualTo(3));
+        }
+
+        [Test]
+        public void CountThatFailsSavesNoRowAndRecordsEachRowOnceWhenPressedAgain()
+        {
+            Ui.Login("cashier", "cashier");
+            checkGoods f = null;
+            Db.OneConnection(() => { Ui.Open<checkGoods>().Dispose(); f = Ui.Open<checkGoods>(); });
+            Assert.That(Ui.Get<DataGridView>(f, "dgvCheckgoods1").Rows.Count, Is.EqualTo(3));
+            Count(f, 0, "3");
+            Count(f, 1, "8");
+            Db.Exec("update depot_center set 商品名称='薯片2' where 商品名称='薯片'");
+            Db.Exec("update depot_counter set 商品名称='薯片2' where 商品名称='薯片'");
+            Ui.Answer(DialogResult.OK);
+            Click(f, "btnFcheck1");
+            Assert.That(Ui.Last, Is.EqualTo("数据写入失败"));
+            Assert.That(Db.Scalar("select count(*) from sell_history"), Is.EqualTo(0));
+            Assert.That(Stock("depot_counter", "可乐"), Is.EqualTo(5));
+
+            Db.Exec("update depot_center set 商品名称='薯片' where 商品名称='薯片2'");
+            Db.Exec("update depot_counter set 商品名称='薯片' where 商品名称='薯片2'");
+            Ui.Answer(DialogResult.OK);
+            Click(f, "btnFcheck1");
+            Assert.That(Ui.Last, Is.EqualTo("库存清点完成"));
+            Assert.That(Db.Table("select 商品名称, 数量 from sell_history order by id").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]),
+                Is.EqualTo(new[] { "可乐 2", "薯片 2" }));
         }
 
         [Test]

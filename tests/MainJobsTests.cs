@@ -133,6 +133,7 @@ namespace 商品管理软件.Tests
 
             names.SelectedItem = "admin";
             Ui.Call(u, "lbluserName1_Click");
+            Set(u, "tbxUsername1", "Admin");
             Set(u, "tbxUserPwd", "root");
             Set(u, "tbxUserPwd2", "root");
             Ui.Get<ComboBox>(u, "cbxUserGroup1").SelectedItem = "营业员";
@@ -150,7 +151,7 @@ namespace 商品管理软件.Tests
         public void UserManage_DeleteUser_AdminAndCancelRefused()
         {
             userManage u = Ui.Child<userManage>(Main("admin"), "用户管理ToolStripMenuItem_Click");
-            Set(u, "tbxUsername1", "admin");
+            Set(u, "tbxUsername1", "Admin");
             Ui.Call(u, "btndel1_Click");
             Assert.That(Ui.Last, Is.EqualTo("admin为系统管理用户不能删除"));
             Set(u, "tbxUsername1", "cashier");
@@ -260,7 +261,7 @@ namespace 商品管理软件.Tests
             Ui.Call(f, "btnAdd1_Click");
             Assert.That(Ui.Rows(Ui.Get<ListView>(f, "lvwIngoods1")), Is.EqualTo(new[] { "可乐\t2.00\t24\t3\t48\tN-可乐\t12\t24.00\t个\t箱" }));
 
-            Ui.Call(f, "btnIngoods1_Click");
+            Db.OneConnection(() => Ui.Call(f, "btnIngoods1_Click"));
             Assert.That(Ui.Last, Is.EqualTo("数据添加成功"));
             Assert.That(Text(f, "tbxInunitnum1"), Is.EqualTo(year + "0002"));
             Assert.That(Db.Table("select 进货数量, 赠送数量, 总价, 平均价格, 每箱数量, 进货人, 审批人 from stock_history where 备注=@n", "@n", year + "0001")
@@ -353,13 +354,18 @@ namespace 商品管理软件.Tests
             Assert.That(Text(f, "tbxoutunitnum1"), Is.EqualTo(year + "0001"));
             Pick(f, "lvwMCenter1", "可乐");
             Assert.That(Text(f, "tbxOutnum1") + " " + Text(f, "tbxOsp1") + " " + Text(f, "tbxOap1"), Is.EqualTo("10 2.00 20"));
+            Set(f, "tbxOsp1", "3");
+            Assert.That(Text(f, "tbxOsp1") + " " + Text(f, "tbxOap1"), Is.EqualTo("3 30.00"));
+            Set(f, "tbxOap1", "25");
+            Assert.That(Text(f, "tbxOsp1") + " " + Text(f, "tbxOap1"), Is.EqualTo("2.50 25"));
+            Set(f, "tbxOsp1", "2.00");
             Set(f, "tbxOutnum1", "4");
             Assert.That(Text(f, "tbxOap1"), Is.EqualTo("8.00"));
             Set(f, "tbxOwhy1", "过期");
             Ui.Call(f, "btnAdd1_Click");
             Assert.That(Ui.Rows(Ui.Get<ListView>(f, "lvwoutgoods1")), Is.EqualTo(new[] { "可乐\tN-可乐\t4\t2.00\t8.00\t过期\t个\t箱\t12" }));
 
-            Ui.Call(f, "btnOutcheck1_Click");
+            Db.OneConnection(() => Ui.Call(f, "btnOutcheck1_Click"));
             Assert.That(Ui.Last, Is.EqualTo("数据添加成功"));
             Assert.That(Text(f, "tbxoutunitnum1"), Is.EqualTo(year + "0002"));
             Assert.That(Db.Table("select 退货数量, 退货价格, 总价, 退货原因, 每箱数量, 退货人, 审批人 from stock_cancel where 备注=@n", "@n", year + "0001")
@@ -367,7 +373,7 @@ namespace 商品管理软件.Tests
 
             Pick(f, "lvnocheck1", year + "0001");
             Assert.That(Ui.Get<ListView>(f, "lvwoutgoods1").Items[0].SubItems[9].Text, Is.EqualTo("admin"));
-            Ui.Call(f, "审批ToolStripMenuItem_Click");
+            Db.OneConnection(() => Ui.Call(f, "审批ToolStripMenuItem_Click"));
             Assert.That(Ui.Last, Is.EqualTo("商品退货成功!"));
             Assert.That(Db.Scalar("select 库存数量 from depot_center where 商品名称='可乐'"), Is.EqualTo((short)6));
             Assert.That(Db.Scalar("select 审批人 from stock_cancel"), Is.EqualTo("admin"));
@@ -448,6 +454,29 @@ namespace 商品管理软件.Tests
             OutLine(o, "雪碧", "");
             Assert.That(Ui.Get<ListView>(o, "lvwoutgoods1").Items.Cast<ListViewItem>().Select(x => x.Text), Is.EqualTo(new[] { "可乐" }));
             Assert.That(Ui.Seen, Is.Empty);
+        }
+
+        [Test]
+        public void IngoodsAndOutgoods_ALineThatCannotBeSavedSavesNoLineAndKeepsTheOrder()
+        {
+            Goods();
+            mainMdis m = Main("admin");
+            ingoods i = Ui.Child<ingoods>(m, "商品入库ToolStripMenuItem_Click");
+            InLine(i, "可乐", "1", "0");
+            InLine(i, "雪碧", "1", "");
+            Ui.Call(i, "btnIngoods1_Click");
+            Assert.That(Ui.Last, Is.EqualTo("数据添加出错"));
+            Assert.That(Db.Scalar("select count(*) from stock_history"), Is.EqualTo(0));
+            Assert.That(Ui.Get<ListView>(i, "lvwIngoods1").Items.Count, Is.EqualTo(2));
+            outgoods o = Ui.Child<outgoods>(m, "商品退货ToolStripMenuItem_Click");
+            OutLine(o, "可乐", "1");
+            Pick(o, "lvwMCenter1", "雪碧");
+            Set(o, "tbxOsp1", "");
+            OutLine(o, "雪碧", "1");
+            Ui.Call(o, "btnOutcheck1_Click");
+            Assert.That(Ui.Last, Is.EqualTo("数据添加出错"));
+            Assert.That(Db.Scalar("select count(*) from stock_cancel"), Is.EqualTo(0));
+            Assert.That(Ui.Get<ListView>(o, "lvwoutgoods1").Items.Count + " " + Text(o, "tbxoutunitnum1"), Is.EqualTo("2 " + year + "0001"));
         }
     }
 }

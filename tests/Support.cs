@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -87,6 +88,26 @@ namespace 商品管理软件.Tests
                 DataTable t = new DataTable();
                 new SqlDataAdapter(Command(conn, sql, args)).Fill(t);
                 return t;
+            }
+        }
+
+        /// <summary>
+        /// Runs the action with the program's connections in a pool of one that waits a second for a free
+        /// connection, so a connection that the action leaves open makes its next open fail.
+        /// </summary>
+        public static void OneConnection(Action action)
+        {
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(config).Assembly
+                .GetType("商品管理软件.Properties.Settings").GetProperty("Default").GetValue(null);
+            string connection = (string)settings["simplecConnectionString"];
+            settings["simplecConnectionString"] = connection + ";Max Pool Size=1;Connect Timeout=1";
+            try
+            {
+                action();
+            }
+            finally
+            {
+                settings["simplecConnectionString"] = connection;
             }
         }
 
