@@ -95,6 +95,13 @@ namespace 商品管理软件.Tests
             return File.ReadAllLines(Directory.GetFiles(printed).Except(before).Single());
         }
 
+        /// <summary>Renames a product in both stocks, as 商品定义 does.</summary>
+        static void Rename(string from, string to)
+        {
+            Db.Exec("update depot_center set 商品名称=@to where 商品名称=@from", "@to", to, "@from", from);
+            Db.Exec("update depot_counter set 商品名称=@to where 商品名称=@from", "@to", to, "@from", from);
+        }
+
         /// <summary>Types a count into 清点数量 and presses Enter, as the cashier does.</summary>
         static void Count(checkGoods f, int row, string value)
         {
@@ -184,8 +191,7 @@ namespace 商品管理软件.Tests
             Ui.Call(f, "lvwMCenter1_DoubleClick");
             Select(f, "lvwMCenter1", 1);
             Ui.Call(f, "lvwMCenter1_DoubleClick");
-            Db.Exec("update depot_center set 商品名称='薯片2' where 商品名称='薯片'");
-            Db.Exec("update depot_counter set 商品名称='薯片2' where 商品名称='薯片'");
+            Rename("薯片", "薯片2");
             Click(f, "btnAdd1");
             Assert.That(Ui.Last, Is.EqualTo("数据出错"));
             Assert.That(Requests().Rows.Count, Is.EqualTo(0));
@@ -308,16 +314,14 @@ namespace 商品管理软件.Tests
             Assert.That(Ui.Get<DataGridView>(f, "dgvCheckgoods1").Rows.Count, Is.EqualTo(3));
             Count(f, 0, "3");
             Count(f, 1, "8");
-            Db.Exec("update depot_center set 商品名称='薯片2' where 商品名称='薯片'");
-            Db.Exec("update depot_counter set 商品名称='薯片2' where 商品名称='薯片'");
+            Rename("薯片", "薯片2");
             Ui.Answer(DialogResult.OK);
             Click(f, "btnFcheck1");
             Assert.That(Ui.Last, Is.EqualTo("数据写入失败"));
             Assert.That(Db.Scalar("select count(*) from sell_history"), Is.EqualTo(0));
             Assert.That(Stock("depot_counter", "可乐"), Is.EqualTo(5));
 
-            Db.Exec("update depot_center set 商品名称='薯片' where 商品名称='薯片2'");
-            Db.Exec("update depot_counter set 商品名称='薯片' where 商品名称='薯片2'");
+            Rename("薯片2", "薯片");
             Ui.Answer(DialogResult.OK);
             Click(f, "btnFcheck1");
             Assert.That(Ui.Last, Is.EqualTo("库存清点完成"));

@@ -48,8 +48,7 @@ namespace 商品管理软件.Tests
         [Test]
         public void SaleWritesOneSlipLowersCounterStockAndPrintsTheSlip()
         {
-            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(config).Assembly
-                .GetType("商品管理软件.Properties.Settings").GetProperty("Default").GetValue(null);
+            ApplicationSettingsBase settings = Setup.Settings;
             object printer = settings["SalPrinter"];
             settings["SalPrinter"] = "小票机";
             string printed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "printed");

@@ -30,6 +30,16 @@ namespace 商品管理软件.Tests
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "typeimg"));
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "BackupFile"));
         }
+
+        /// <summary>The program's Settings.Default: its connection string and printers.</summary>
+        public static ApplicationSettingsBase Settings
+        {
+            get
+            {
+                return (ApplicationSettingsBase)typeof(config).Assembly
+                    .GetType("商品管理软件.Properties.Settings").GetProperty("Default").GetValue(null);
+            }
+        }
     }
 
     /// <summary>Database access for arranging and checking rows.</summary>
@@ -97,8 +107,7 @@ namespace 商品管理软件.Tests
         /// </summary>
         public static void OneConnection(Action action)
         {
-            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(config).Assembly
-                .GetType("商品管理软件.Properties.Settings").GetProperty("Default").GetValue(null);
+            ApplicationSettingsBase settings = Setup.Settings;
             string connection = (string)settings["simplecConnectionString"];
             settings["simplecConnectionString"] = connection + ";Max Pool Size=1;Connect Timeout=1";
             try

@@ -24,8 +24,7 @@ namespace 商品管理软件.Tests
         /// <summary>The program's Settings.Default, or a new instance that reads the saved user settings as a restarted program would.</summary>
         static ApplicationSettingsBase Settings(bool fresh)
         {
-            Type t = typeof(config).Assembly.GetType("商品管理软件.Properties.Settings");
-            return (ApplicationSettingsBase)(fresh ? Activator.CreateInstance(t) : t.GetProperty("Default").GetValue(null));
+            return fresh ? (ApplicationSettingsBase)Activator.CreateInstance(Setup.Settings.GetType()) : Setup.Settings;
         }
 
         [TearDown]
